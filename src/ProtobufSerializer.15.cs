@@ -463,7 +463,5 @@ namespace SolnoVia
 			}
 			return result;
 		}
-
-		private static readonly Dictionary<Type, int> knownTypes;
 	}
 }

@@ -12,7 +12,7 @@ namespace SolnoVia
         /// reaches dest. Any key outside 0 to 352 matches no case and returns without writing, so
         /// the caller gets no error and the stream holds nothing for that value.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // Each key names exactly one type, and the cases run in ascending key order with the
             // type names in alphabetical order. Adding a type in the middle would shift every

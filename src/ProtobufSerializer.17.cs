@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using NetWork;
 
 namespace SolnoVia
 {
@@ -17,7 +16,7 @@ namespace SolnoVia
         /// straight through, so a caller that supplies an object for a given key must supply one of
         /// the type that key expects.
         /// </summary>
-        protected internal override System.Object Deserialize(int key, System.Object value, ProtoReader source)
+        protected override System.Object Deserialize(int key, System.Object value, ProtoReader source)
         {
             // A plain integer switch over dense keys, so dispatch does not get slower as more
             // types are added. New types belong at the end with the next free key, so that

@@ -1,4 +1,3 @@
-using MessageDefine;
 using ProtoBuf.Meta;
 
 namespace SolnoVia
@@ -7,7 +6,7 @@ namespace SolnoVia
     /// Serializer built on protobuf-net's TypeModel. It is sealed, so no subclass can change how
     /// these values are read.
     /// </summary>
-    public sealed class ProtobufSerializer : TypeModel
+    public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
         /// Maps one attribute-type code from the stream onto ATTRIB_TYPE.TAttribType, keeping the

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MessageDefine;
 using System.Reflection;
 using ProtoBuf.Meta;
 using ProtoBuf;
