@@ -406,5 +406,430 @@ namespace SolnoVia
             // caller does next starts at the same byte.
             return null;
         }
+
+        private static object _0(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(ATTRIB_TYPE.TAttribType) : (ATTRIB_TYPE.TAttribType)value, source);
+        }
+
+        private static object _1(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(BlackJackEndingState) : (BlackJackEndingState)value, source);
+        }
+
+        private static object _2(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(EnumBonusGameEndType) : (EnumBonusGameEndType)value, source);
+        }
+
+        private static object _3(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(EnumItemUseType) : (EnumItemUseType)value, source);
+        }
+
+        private static object _4(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(EnumRoomState) : (EnumRoomState)value, source);
+        }
+
+        private static object _5(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(EnumSlotsWinType) : (EnumSlotsWinType)value, source);
+        }
+
+        private static object _274(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TAchievementConditionType) : (TAchievementConditionType)value, source);
+        }
+
+        private static object _275(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TAchievementState) : (TAchievementState)value, source);
+        }
+
+        private static object _276(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TAmerceState) : (TAmerceState)value, source);
+        }
+
+        private static object _277(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TBarState) : (TBarState)value, source);
+        }
+
+        private static object _278(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TBlackJackState) : (TBlackJackState)value, source);
+        }
+
+        private static object _279(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCardsType) : (TCardsType)value, source);
+        }
+
+        private static object _280(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCCCardType) : (TCCCardType)value, source);
+        }
+
+        private static object _281(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCCHappyType) : (TCCHappyType)value, source);
+        }
+
+        private static object _282(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCCPlayerState) : (TCCPlayerState)value, source);
+        }
+
+        private static object _283(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCCRoomState) : (TCCRoomState)value, source);
+        }
+
+        private static object _284(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TChannel) : (TChannel)value, source);
+        }
+
+        private static object _285(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TConditionType) : (TConditionType)value, source);
+        }
+
+        private static object _286(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TCostType) : (TCostType)value, source);
+        }
+
+        private static object _287(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TDirection) : (TDirection)value, source);
+        }
+
+        private static object _288(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TDotType) : (TDotType)value, source);
+        }
+
+        private static object _289(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TErrorType) : (TErrorType)value, source);
+        }
+
+        private static object _290(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TEvent) : (TEvent)value, source);
+        }
+
+        private static object _291(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameOtherInfo) : (TGameOtherInfo)value, source);
+        }
+
+        private static object _292(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameRoomKind) : (TGameRoomKind)value, source);
+        }
+
+        private static object _293(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKind) : (TGameSpecialKind)value, source);
+        }
+
+        private static object _294(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindBaZhou) : (TGameSpecialKindBaZhou)value, source);
+        }
+
+        private static object _295(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindJiaXing) : (TGameSpecialKindJiaXing)value, source);
+        }
+
+        private static object _296(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindQuZhou) : (TGameSpecialKindQuZhou)value, source);
+        }
+
+        private static object _297(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindShanDong) : (TGameSpecialKindShanDong)value, source);
+        }
+
+        private static object _298(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindShenYang) : (TGameSpecialKindShenYang)value, source);
+        }
+
+        private static object _299(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindWuXi) : (TGameSpecialKindWuXi)value, source);
+        }
+
+        private static object _300(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindYanTai) : (TGameSpecialKindYanTai)value, source);
+        }
+
+        private static object _301(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGameSpecialKindYunCheng) : (TGameSpecialKindYunCheng)value, source);
+        }
+
+        private static object _302(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGDYPoskerCT) : (TGDYPoskerCT)value, source);
+        }
+
+        private static object _303(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGDYPoskerLaiZiCT) : (TGDYPoskerLaiZiCT)value, source);
+        }
+
+        private static object _304(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGDYPoskerPlayerState) : (TGDYPoskerPlayerState)value, source);
+        }
+
+        private static object _305(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGDYPoskerPlayerWik) : (TGDYPoskerPlayerWik)value, source);
+        }
+
+        private static object _306(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGDYPoskerState) : (TGDYPoskerState)value, source);
+        }
+
+        private static object _307(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGuanDanCT) : (TGuanDanCT)value, source);
+        }
+
+        private static object _308(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGuanDanGameState) : (TGuanDanGameState)value, source);
+        }
+
+        private static object _309(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGuanDanRoleState) : (TGuanDanRoleState)value, source);
+        }
+
+        private static object _310(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TGuanDanState) : (TGuanDanState)value, source);
+        }
+
+        private static object _311(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(THorseBetResultType) : (THorseBetResultType)value, source);
+        }
+
+        private static object _312(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(THorseRoundBetType) : (THorseRoundBetType)value, source);
+        }
+
+        private static object _313(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(THorseState) : (THorseState)value, source);
+        }
+
+        private static object _314(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TKPIType) : (TKPIType)value, source);
+        }
+
+        private static object _315(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TLandlordCardType) : (TLandlordCardType)value, source);
+        }
+
+        private static object _316(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TLandlordPlayerState) : (TLandlordPlayerState)value, source);
+        }
+
+        private static object _317(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TLandlordPlayerWik) : (TLandlordPlayerWik)value, source);
+        }
+
+        private static object _318(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TLandlordRoomState) : (TLandlordRoomState)value, source);
+        }
+
+        private static object _319(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJongASK) : (TMahJongASK)value, source);
+        }
+
+        private static object _320(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJongCHR) : (TMahJongCHR)value, source);
+        }
+
+        private static object _321(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJonGCmdRecord) : (TMahJonGCmdRecord)value, source);
+        }
+
+        private static object _322(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJongRoleState) : (TMahJongRoleState)value, source);
+        }
+
+        private static object _323(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJongShowDownEvent) : (TMahJongShowDownEvent)value, source);
+        }
+
+        private static object _324(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMahJongState) : (TMahJongState)value, source);
+        }
+
+        private static object _325(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMailType) : (TMailType)value, source);
+        }
+
+        private static object _326(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMissionState) : (TMissionState)value, source);
+        }
+
+        private static object _327(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMoneyFlow) : (TMoneyFlow)value, source);
+        }
+
+        private static object _328(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TMsgChannel) : (TMsgChannel)value, source);
+        }
+
+        private static object _329(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNiuNiuPlayer) : (TNiuNiuPlayer)value, source);
+        }
+
+        private static object _330(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNiuNiuPlayerType) : (TNiuNiuPlayerType)value, source);
+        }
+
+        private static object _331(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNiuNiuState) : (TNiuNiuState)value, source);
+        }
+
+        private static object _332(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNNRCPlayerState) : (TNNRCPlayerState)value, source);
+        }
+
+        private static object _333(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNNRCState) : (TNNRCState)value, source);
+        }
+
+        private static object _334(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TNNRCType) : (TNNRCType)value, source);
+        }
+
+        private static object _335(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TPlayerFlagBit) : (TPlayerFlagBit)value, source);
+        }
+
+        private static object _336(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TPokerModle) : (TPokerModle)value, source);
+        }
+
+        private static object _337(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TPokerRoleState) : (TPokerRoleState)value, source);
+        }
+
+        private static object _338(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRMBFlow) : (TRMBFlow)value, source);
+        }
+
+        private static object _339(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRobotLuaEvent) : (TRobotLuaEvent)value, source);
+        }
+
+        private static object _340(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRunFastCT) : (TRunFastCT)value, source);
+        }
+
+        private static object _341(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRunFastPlayerState) : (TRunFastPlayerState)value, source);
+        }
+
+        private static object _342(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRunFastPlayerWik) : (TRunFastPlayerWik)value, source);
+        }
+
+        private static object _343(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TRunFastState) : (TRunFastState)value, source);
+        }
+
+        private static object _344(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TSex) : (TSex)value, source);
+        }
+
+        private static object _345(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TShopLabelType) : (TShopLabelType)value, source);
+        }
+
+        private static object _346(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TShowDownState) : (TShowDownState)value, source);
+        }
+
+        private static object _347(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TSyncDataType) : (TSyncDataType)value, source);
+        }
+
+        private static object _348(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TSystemType) : (TSystemType)value, source);
+        }
+
+        private static object _349(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TTexasPokerState) : (TTexasPokerState)value, source);
+        }
+
+        private static object _350(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TUdpControlCmd) : (TUdpControlCmd)value, source);
+        }
+
+        private static object _351(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TUdpControlFlag) : (TUdpControlFlag)value, source);
+        }
+
+        private static object _352(object value, ProtoReader source)
+        {
+            return Read(value == null ? default(TViewState) : (TViewState)value, source);
+        }
     }
 }
