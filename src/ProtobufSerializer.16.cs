@@ -296,10 +296,6 @@ namespace SolnoVia
                 case 255: Write((MsgTip)value, dest); break;
                 case 256: Write((MsgTipItem)value, dest); break;
                 case 257: Write((MsgTipItemUpdate)value, dest); break;
-                // From here to the end every key is an enumeration. The same exact-type unboxing
-                // rule as the first six cases applies, and a null value throws here as well. An
-                // enumeration value with no named member still unboxes and reaches its Write
-                // overload, because C# allows any value of the underlying type.
                 case 258: Write((MsgUnlockIconInfo)value, dest); break;
                 case 259: Write((MsgUnlockIconSet)value, dest); break;
                 case 260: Write((MsgUpdateValue)value, dest); break;
@@ -316,6 +312,10 @@ namespace SolnoVia
                 case 271: Write((MsgVLP)value, dest); break;
                 case 272: Write((MsgWeaveCard)value, dest); break;
                 case 273: Write((MsgWheelAttrib)value, dest); break;
+                // From here to the end every key is an enumeration. The same exact-type unboxing
+                // rule as the first six cases applies, and a null value throws here as well. An
+                // enumeration value with no named member still unboxes and reaches its Write
+                // overload, because C# allows any value of the underlying type.
                 case 274: Write((TAchievementConditionType)value, dest); break;
                 case 275: Write((TAchievementState)value, dest); break;
                 case 276: Write((TAmerceState)value, dest); break;
@@ -378,8 +378,6 @@ namespace SolnoVia
                 case 333: Write((TNNRCState)value, dest); break;
                 case 334: Write((TNNRCType)value, dest); break;
                 case 335: Write((TPlayerFlagBit)value, dest); break;
-                // This is the last key. The next free index for a new type is 353, and using it
-                // leaves every existing key unchanged.
                 case 336: Write((TPokerModle)value, dest); break;
                 case 337: Write((TPokerRoleState)value, dest); break;
                 case 338: Write((TRMBFlow)value, dest); break;
@@ -396,6 +394,8 @@ namespace SolnoVia
                 case 349: Write((TTexasPokerState)value, dest); break;
                 case 350: Write((TUdpControlCmd)value, dest); break;
                 case 351: Write((TUdpControlFlag)value, dest); break;
+                // This is the last key. The next free index for a new type is 353, and using it
+                // leaves every existing key unchanged.
                 case 352: Write((TViewState)value, dest); break;
             }
         }

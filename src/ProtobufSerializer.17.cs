@@ -82,8 +82,6 @@ namespace SolnoVia
                 case 48: return Read((MsgCCPlayer)value, source);
                 case 49: return Read((MsgCCPlayerAllGameLog)value, source);
                 case 50: return Read((MsgCCPlayerCardLog)value, source);
-                // Key 69 is one slot in the same sequence as every other message type. It gets no
-                // special ordering, and moving it would shift every later key.
                 case 51: return Read((MsgCCPlayerGameLog)value, source);
                 case 52: return Read((MsgCCRoomGameOver)value, source);
                 case 53: return Read((MsgCCRoomInfo)value, source);
@@ -102,6 +100,8 @@ namespace SolnoVia
                 case 66: return Read((MsgContractResult)value, source);
                 case 67: return Read((MsgCreatePlayer)value, source);
                 case 68: return Read((MsgCreatePrivateRoom)value, source);
+                // Key 69 is one slot in the same sequence as every other message type. It gets no
+                // special ordering, and moving it would shift every later key.
                 case 69: return Read((MsgDataHead)value, source);
                 case 70: return Read((MsgDeleteMail)value, source);
                 case 71: return Read((MsgDeskGroup)value, source);
@@ -291,14 +291,7 @@ namespace SolnoVia
                 case 252: return Read((MsgTexasPokerPlayerInfo)value, source);
                 case 253: return Read((MsgTexasPokerRoomInfo)value, source);
                 case 254: return Read((MsgTickCathetic)value, source);
-                // This is the last key that uses a typed cast. If a type is added in the middle of
-                // this block, the untyped helper range below has to shift with it, or two types
-                // would claim one key.
                 case 255: return Read((MsgTip)value, source);
-                // Keys 274 through 352 go back to untyped helpers named after their key. The
-                // helper name and the case label have to match one for one. A helper wired to the
-                // wrong case would read bytes with another type's layout, and no exception would
-                // be raised at this point.
                 case 256: return Read((MsgTipItem)value, source);
                 case 257: return Read((MsgTipItemUpdate)value, source);
                 case 258: return Read((MsgUnlockIconInfo)value, source);
@@ -316,7 +309,14 @@ namespace SolnoVia
                 case 270: return Read((MsgViewPlayersList)value, source);
                 case 271: return Read((MsgVLP)value, source);
                 case 272: return Read((MsgWeaveCard)value, source);
+                // This is the last key that uses a typed cast. If a type is added in the middle of
+                // this block, the untyped helper range below has to shift with it, or two types
+                // would claim one key.
                 case 273: return Read((MsgWheelAttrib)value, source);
+                // Keys 274 through 352 go back to untyped helpers named after their key. The
+                // helper name and the case label have to match one for one. A helper wired to the
+                // wrong case would read bytes with another type's layout, and no exception would
+                // be raised at this point.
                 case 274: return _274(value, source);
                 case 275: return _275(value, source);
                 case 276: return _276(value, source);
@@ -377,8 +377,6 @@ namespace SolnoVia
                 case 331: return _331(value, source);
                 case 332: return _332(value, source);
                 case 333: return _333(value, source);
-                // This is the highest key handled. A type given key 353 or above must also get a
-                // case here, or it falls through to the null return below.
                 case 334: return _334(value, source);
                 case 335: return _335(value, source);
                 case 336: return _336(value, source);
@@ -397,6 +395,8 @@ namespace SolnoVia
                 case 349: return _349(value, source);
                 case 350: return _350(value, source);
                 case 351: return _351(value, source);
+                // This is the highest key handled. A type given key 353 or above must also get a
+                // case here, or it falls through to the null return below.
                 case 352: return _352(value, source);
             }
             // Any key without a case, including a negative one or one past 352, ends here. Nothing
