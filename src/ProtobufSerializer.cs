@@ -368,5 +368,21 @@ namespace SolnoVia
             knownTypes.Add(typeof(TUdpControlFlag), 351);
             knownTypes.Add(typeof(TViewState), 352);
         }
+
+        protected override int GetKeyImpl(Type type)
+        {
+            int result;
+            // TryGetValue has already stored the key in result, so the empty branch needs nothing
+            // more.
+            if (knownTypes.TryGetValue(type, out result))
+            {
+            }
+            else
+            {
+                // -1 marks a type this model holds no key for.
+                result = -1;
+            }
+            return result;
+        }
     }
 }

@@ -447,21 +447,5 @@ namespace SolnoVia
 			}
 			return result;
 		}
-
-		protected override int GetKeyImpl(Type type)
-		{
-			int result;
-			// TryGetValue has already stored the key in result, so the empty branch needs nothing
-			// more.
-			if (knownTypes.TryGetValue(type, out result))
-			{
-			}
-			else
-			{
-				// -1 marks a type this model holds no key for.
-				result = -1;
-			}
-			return result;
-		}
 	}
 }
