@@ -9,12 +9,12 @@ namespace SolnoVia
         /// Writes an attribute kind as field 1, varint wire type; only -1, 0 and 2001001..2001554
         /// minus the listed gaps are written.
         /// </summary>
-        private static void Write(ATTRIB_TYPE.TAttribType a, ProtoWriter b)
+        private static void Write(ATTRIB_TYPE.TAttribType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            int value = (int)a;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            int number = (int)value;
             bool defined;
-            switch (value)
+            switch (number)
             {
                 case -1:
                 case 0:
@@ -35,18 +35,18 @@ namespace SolnoVia
                     break;
 
                 default:
-                    defined = value >= 2001001 && value <= 2001554;
+                    defined = number >= 2001001 && number <= 2001554;
                     break;
             }
 
             if (defined)
             {
-                ProtoWriter.WriteInt32(value, b);
+                ProtoWriter.WriteInt32(number, dest);
             }
             else
             {
                 // Undefined kinds throw here after the field header is already written.
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(dest, value);
             }
         }
     }

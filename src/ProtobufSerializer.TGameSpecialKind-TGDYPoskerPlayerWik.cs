@@ -10,93 +10,93 @@ namespace SolnoVia
 		/// sk_BiggestAtom), with sk_MingPai as 0. Each number must match the case in the Read
 		/// overload below, or a value will not survive a round trip.
 		/// </summary>
-		private static void Write(TGameSpecialKind a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKind value, global::ProtoBuf.ProtoWriter dest)
 		{
 			// The header is written before the value is checked. An undefined value therefore
 			// throws after field 1's header is already in the stream, so the writer must not be
 			// reused after that exception.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKind.sk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKind.sk_DanPai:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKind.sk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGameSpecialKind.sk_LiangDui:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TGameSpecialKind.sk_SanTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(8, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TGameSpecialKind.sk_ShunZi:
-				ProtoBuf.ProtoWriter.WriteInt32(16, b);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
 			case TGameSpecialKind.sk_TongHua:
-				ProtoBuf.ProtoWriter.WriteInt32(32, b);
+				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 				break;
 			case TGameSpecialKind.sk_HuLu:
-				ProtoBuf.ProtoWriter.WriteInt32(64, b);
+				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 				break;
 			case TGameSpecialKind.sk_SiTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(128, b);
+				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 				break;
 			case TGameSpecialKind.sk_TongHuaShun:
-				ProtoBuf.ProtoWriter.WriteInt32(256, b);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 				break;
 			case TGameSpecialKind.sk_WuHua:
-				ProtoBuf.ProtoWriter.WriteInt32(512, b);
+				ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 				break;
 			case TGameSpecialKind.sk_YingRui:
-				ProtoBuf.ProtoWriter.WriteInt32(1024, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 				break;
 			case TGameSpecialKind.sk_RuanRui:
-				ProtoBuf.ProtoWriter.WriteInt32(2048, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
 				break;
 			case TGameSpecialKind.sk_ShuiRui:
-				ProtoBuf.ProtoWriter.WriteInt32(4096, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4096, dest);
 				break;
 			case TGameSpecialKind.sk_Diamond:
-				ProtoBuf.ProtoWriter.WriteInt32(8192, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8192, dest);
 				break;
 			case TGameSpecialKind.sk_MerciK:
-				ProtoBuf.ProtoWriter.WriteInt32(16384, b);
+				ProtoBuf.ProtoWriter.WriteInt32(16384, dest);
 				break;
 			case TGameSpecialKind.sk_YingXiaLuo:
-				ProtoBuf.ProtoWriter.WriteInt32(32768, b);
+				ProtoBuf.ProtoWriter.WriteInt32(32768, dest);
 				break;
 			case TGameSpecialKind.sk_RuanXiaLuo:
-				ProtoBuf.ProtoWriter.WriteInt32(65536, b);
+				ProtoBuf.ProtoWriter.WriteInt32(65536, dest);
 				break;
 			case TGameSpecialKind.sk_ShuiXiaLuo:
-				ProtoBuf.ProtoWriter.WriteInt32(131072, b);
+				ProtoBuf.ProtoWriter.WriteInt32(131072, dest);
 				break;
 			case TGameSpecialKind.sk_XiaLuo:
-				ProtoBuf.ProtoWriter.WriteInt32(262144, b);
+				ProtoBuf.ProtoWriter.WriteInt32(262144, dest);
 				break;
 			case TGameSpecialKind.sk_QingYiSe:
-				ProtoBuf.ProtoWriter.WriteInt32(524288, b);
+				ProtoBuf.ProtoWriter.WriteInt32(524288, dest);
 				break;
 			case TGameSpecialKind.sk_TianChuangDi:
-				ProtoBuf.ProtoWriter.WriteInt32(1048576, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1048576, dest);
 				break;
 			case TGameSpecialKind.sk_NiuNiu:
-				ProtoBuf.ProtoWriter.WriteInt32(2097152, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2097152, dest);
 				break;
 			case TGameSpecialKind.sk_ShunJin:
-				ProtoBuf.ProtoWriter.WriteInt32(4194304, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4194304, dest);
 				break;
 			case TGameSpecialKind.sk_BiggestAtom:
-				ProtoBuf.ProtoWriter.WriteInt32(8388608, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8388608, dest);
 				break;
 			// Any value outside the listed members, including combined flags such as 2 | 4, is
 			// rejected rather than written as a raw integer.
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
@@ -105,12 +105,12 @@ namespace SolnoVia
 		/// The incoming parameter is never read. Only the varint in the stream decides the result,
 		/// and any number not listed below throws instead of yielding an enum value.
 		/// </summary>
-		private static TGameSpecialKind Read(TGameSpecialKind a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKind Read(TGameSpecialKind value, global::ProtoBuf.ProtoReader source)
 		{
 			// This default is only returned when a case assigns it. Unknown numbers reach the
 			// throw instead, so an unlisted value such as 3 is never silently read as sk_MingPai.
 			TGameSpecialKind result = TGameSpecialKind.sk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -191,7 +191,7 @@ namespace SolnoVia
 				result = TGameSpecialKind.sk_BiggestAtom;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKind), num);
+				source.ThrowEnumException(typeof(TGameSpecialKind), num);
 				break;
 			}
 			return result;
@@ -202,30 +202,30 @@ namespace SolnoVia
 		/// unlike the power-of-two numbering of TGameSpecialKind. A member added to one of these
 		/// enums needs a case in both its Write and its Read.
 		/// </summary>
-		private static void Write(TGameSpecialKindBaZhou a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindBaZhou value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindBaZhou.bzsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindBaZhou.bzsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindBaZhou.bzsk_ZaDan:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindBaZhou Read(TGameSpecialKindBaZhou a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindBaZhou Read(TGameSpecialKindBaZhou value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindBaZhou result = TGameSpecialKindBaZhou.bzsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -238,36 +238,36 @@ namespace SolnoVia
 				result = TGameSpecialKindBaZhou.bzsk_ZaDan;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindBaZhou), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindBaZhou), num);
 				break;
 			}
 			return result;
 		}
 
-		private static void Write(TGameSpecialKindJiaXing a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindJiaXing value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindJiaXing.jxsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindJiaXing.jxsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindJiaXing.jxsk_SanTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindJiaXing Read(TGameSpecialKindJiaXing a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindJiaXing Read(TGameSpecialKindJiaXing value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindJiaXing result = TGameSpecialKindJiaXing.jxsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -280,7 +280,7 @@ namespace SolnoVia
 				result = TGameSpecialKindJiaXing.jxsk_SanTiao;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindJiaXing), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindJiaXing), num);
 				break;
 			}
 			return result;
@@ -289,27 +289,27 @@ namespace SolnoVia
 		/// <summary>
 		/// Only two wire numbers are defined for this enum: 0 and 1.
 		/// </summary>
-		private static void Write(TGameSpecialKindQuZhou a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindQuZhou value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindQuZhou.qzsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindQuZhou.qzsk_LuoSi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindQuZhou Read(TGameSpecialKindQuZhou a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindQuZhou Read(TGameSpecialKindQuZhou value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindQuZhou result = TGameSpecialKindQuZhou.qzsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -319,42 +319,42 @@ namespace SolnoVia
 				result = TGameSpecialKindQuZhou.qzsk_LuoSi;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindQuZhou), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindQuZhou), num);
 				break;
 			}
 			return result;
 		}
 
-		private static void Write(TGameSpecialKindShanDong a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindShanDong value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindShanDong.sdsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindShanDong.sdsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindShanDong.sdsk_SanTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGameSpecialKindShanDong.sdsk_TongHua:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TGameSpecialKindShanDong.sdsk_ShunZi:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindShanDong Read(TGameSpecialKindShanDong a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindShanDong Read(TGameSpecialKindShanDong value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindShanDong result = TGameSpecialKindShanDong.sdsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -373,7 +373,7 @@ namespace SolnoVia
 				result = TGameSpecialKindShanDong.sdsk_ShunZi;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindShanDong), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindShanDong), num);
 				break;
 			}
 			return result;
@@ -383,45 +383,45 @@ namespace SolnoVia
 		/// The wire numbers 0 to 7 follow the order of the cases. syzsk_L5 writes 6 and syzsk_S7
 		/// writes 7, so the digits in the names are not the wire numbers.
 		/// </summary>
-		private static void Write(TGameSpecialKindShenYang a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindShenYang value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindShenYang.syzsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_TongHua:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_ShunZi:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_TongHuaShun:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_HuLu:
-				ProtoBuf.ProtoWriter.WriteInt32(5, b);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_L5:
-				ProtoBuf.ProtoWriter.WriteInt32(6, b);
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			case TGameSpecialKindShenYang.syzsk_S7:
-				ProtoBuf.ProtoWriter.WriteInt32(7, b);
+				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindShenYang Read(TGameSpecialKindShenYang a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindShenYang Read(TGameSpecialKindShenYang value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindShenYang result = TGameSpecialKindShenYang.syzsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -449,36 +449,36 @@ namespace SolnoVia
 				result = TGameSpecialKindShenYang.syzsk_S7;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindShenYang), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindShenYang), num);
 				break;
 			}
 			return result;
 		}
 
-		private static void Write(TGameSpecialKindWuXi a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindWuXi value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindWuXi.wxsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindWuXi.wxsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindWuXi.wxsk_SanTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindWuXi Read(TGameSpecialKindWuXi a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindWuXi Read(TGameSpecialKindWuXi value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindWuXi result = TGameSpecialKindWuXi.wxsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -491,42 +491,42 @@ namespace SolnoVia
 				result = TGameSpecialKindWuXi.wxsk_SanTiao;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindWuXi), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindWuXi), num);
 				break;
 			}
 			return result;
 		}
 
-		private static void Write(TGameSpecialKindYanTai a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindYanTai value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindYanTai.ytsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindYanTai.ytsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGameSpecialKindYanTai.ytsk_SanTiao:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGameSpecialKindYanTai.ytsk_TongHua:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TGameSpecialKindYanTai.ytsk_ShunZi:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindYanTai Read(TGameSpecialKindYanTai a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindYanTai Read(TGameSpecialKindYanTai value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindYanTai result = TGameSpecialKindYanTai.ytsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -545,7 +545,7 @@ namespace SolnoVia
 				result = TGameSpecialKindYanTai.ytsk_ShunZi;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindYanTai), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindYanTai), num);
 				break;
 			}
 			return result;
@@ -554,27 +554,27 @@ namespace SolnoVia
 		/// <summary>
 		/// Only 0 and 1 are accepted for this enum. Any other value throws on write and on read.
 		/// </summary>
-		private static void Write(TGameSpecialKindYunCheng a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGameSpecialKindYunCheng value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGameSpecialKindYunCheng.ycsk_MingPai:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGameSpecialKindYunCheng.ycsk_DuiZi:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGameSpecialKindYunCheng Read(TGameSpecialKindYunCheng a, global::ProtoBuf.ProtoReader b)
+		private static TGameSpecialKindYunCheng Read(TGameSpecialKindYunCheng value, global::ProtoBuf.ProtoReader source)
 		{
 			TGameSpecialKindYunCheng result = TGameSpecialKindYunCheng.ycsk_MingPai;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -584,7 +584,7 @@ namespace SolnoVia
 				result = TGameSpecialKindYunCheng.ycsk_DuiZi;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGameSpecialKindYunCheng), num);
+				source.ThrowEnumException(typeof(TGameSpecialKindYunCheng), num);
 				break;
 			}
 			return result;
@@ -595,72 +595,72 @@ namespace SolnoVia
 		/// keeping the numbers would change the meaning of messages already exchanged with the
 		/// other side.
 		/// </summary>
-		private static void Write(TGDYPoskerCT a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGDYPoskerCT value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGDYPoskerCT.POKER_CT_SINGLE:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_DOUBLE:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_THREE:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_SINGLE_LINE:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_DOUBLE_LINE:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_THREE_LINE:
-				ProtoBuf.ProtoWriter.WriteInt32(5, b);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_THREE_TAKE_ONE:
-				ProtoBuf.ProtoWriter.WriteInt32(6, b);
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_THREE_TAKE_TWO:
-				ProtoBuf.ProtoWriter.WriteInt32(7, b);
+				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_FOUR_TAKE_ONE:
-				ProtoBuf.ProtoWriter.WriteInt32(8, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_FOUR_TAKE_TWO:
-				ProtoBuf.ProtoWriter.WriteInt32(9, b);
+				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_BOMB_CARD:
-				ProtoBuf.ProtoWriter.WriteInt32(10, b);
+				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_FIVE_LINE_FOUR_TAKE_TWO:
-				ProtoBuf.ProtoWriter.WriteInt32(11, b);
+				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_SIX_LINE_FOUR_TAKE_TWO:
-				ProtoBuf.ProtoWriter.WriteInt32(12, b);
+				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_SIX_LINE_FOUR_TAKE_THREE:
-				ProtoBuf.ProtoWriter.WriteInt32(13, b);
+				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_AIRPLANE_TAKE_ONE:
-				ProtoBuf.ProtoWriter.WriteInt32(14, b);
+				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_AIRPLANE_TAKE_TWO:
-				ProtoBuf.ProtoWriter.WriteInt32(15, b);
+				ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
 			case TGDYPoskerCT.POKER_CT_KING_CARD:
-				ProtoBuf.ProtoWriter.WriteInt32(16, b);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGDYPoskerCT Read(TGDYPoskerCT a, global::ProtoBuf.ProtoReader b)
+		private static TGDYPoskerCT Read(TGDYPoskerCT value, global::ProtoBuf.ProtoReader source)
 		{
 			TGDYPoskerCT result = TGDYPoskerCT.POKER_CT_SINGLE;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -715,7 +715,7 @@ namespace SolnoVia
 				result = TGDYPoskerCT.POKER_CT_KING_CARD;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGDYPoskerCT), num);
+				source.ThrowEnumException(typeof(TGDYPoskerCT), num);
 				break;
 			}
 			return result;
@@ -725,30 +725,30 @@ namespace SolnoVia
 		/// The wire number is not the digit in the name: POKER_CT_TWO_LAIZI writes 0, THREE writes
 		/// 1, and FOUR writes 2.
 		/// </summary>
-		private static void Write(TGDYPoskerLaiZiCT a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGDYPoskerLaiZiCT value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGDYPoskerLaiZiCT.POKER_CT_TWO_LAIZI:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TGDYPoskerLaiZiCT.POKER_CT_THREE_LAIZI:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGDYPoskerLaiZiCT.POKER_CT_FOUR_LAIZI:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGDYPoskerLaiZiCT Read(TGDYPoskerLaiZiCT a, global::ProtoBuf.ProtoReader b)
+		private static TGDYPoskerLaiZiCT Read(TGDYPoskerLaiZiCT value, global::ProtoBuf.ProtoReader source)
 		{
 			TGDYPoskerLaiZiCT result = TGDYPoskerLaiZiCT.POKER_CT_TWO_LAIZI;
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 0:
@@ -761,7 +761,7 @@ namespace SolnoVia
 				result = TGDYPoskerLaiZiCT.POKER_CT_FOUR_LAIZI;
 				break;
 			default:
-				b.ThrowEnumException(typeof(TGDYPoskerLaiZiCT), num);
+				source.ThrowEnumException(typeof(TGDYPoskerLaiZiCT), num);
 				break;
 			}
 			return result;
@@ -772,57 +772,57 @@ namespace SolnoVia
 		/// state of 0 cannot be written, and a value with several bits set, such as 1 | 2 = 3,
 		/// throws.
 		/// </summary>
-		private static void Write(TGDYPoskerPlayerState a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGDYPoskerPlayerState value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGDYPoskerPlayerState.PLAYER_STATE_ANSWER:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_ROB:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_DOUBLE:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_OR_DOUBLE:
-				ProtoBuf.ProtoWriter.WriteInt32(8, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_BEGIN_OUT:
-				ProtoBuf.ProtoWriter.WriteInt32(16, b);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_OUT:
-				ProtoBuf.ProtoWriter.WriteInt32(32, b);
+				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_PASS:
-				ProtoBuf.ProtoWriter.WriteInt32(64, b);
+				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_WIN:
-				ProtoBuf.ProtoWriter.WriteInt32(128, b);
+				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_LOST:
-				ProtoBuf.ProtoWriter.WriteInt32(256, b);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_OVER:
-				ProtoBuf.ProtoWriter.WriteInt32(512, b);
+				ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 				break;
 			case TGDYPoskerPlayerState.PLAYER_STATE_DESKTOP:
-				ProtoBuf.ProtoWriter.WriteInt32(1024, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
 
-		private static TGDYPoskerPlayerState Read(TGDYPoskerPlayerState a, global::ProtoBuf.ProtoReader b)
+		private static TGDYPoskerPlayerState Read(TGDYPoskerPlayerState value, global::ProtoBuf.ProtoReader source)
 		{
 			// Unlike the other Read overloads, the start value is default(TGDYPoskerPlayerState).
 			// No listed member writes 0, and a 0 read from the stream throws rather than returning
 			// this value.
 			TGDYPoskerPlayerState result = default(TGDYPoskerPlayerState);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 1:
@@ -861,7 +861,7 @@ namespace SolnoVia
 			// Incoming combined bits, such as 3, or a 0, are rejected here. This keeps the result
 			// limited to exactly one named state.
 			default:
-				b.ThrowEnumException(typeof(TGDYPoskerPlayerState), num);
+				source.ThrowEnumException(typeof(TGDYPoskerPlayerState), num);
 				break;
 			}
 			return result;
@@ -871,30 +871,30 @@ namespace SolnoVia
 		/// Win kinds are single bits, from 1 up to 16. As with the player states, there is no case
 		/// for 0 or for combined flags, and both throw.
 		/// </summary>
-		private static void Write(TGDYPoskerPlayerWik a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(TGDYPoskerPlayerWik value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (value)
 			{
 			case TGDYPoskerPlayerWik.PPW_WIN_AUTO:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TGDYPoskerPlayerWik.PPW_WIN_JISHOU:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TGDYPoskerPlayerWik.PPW_WIN_SPRING:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TGDYPoskerPlayerWik.PPW_WIN_RESPRING:
-				ProtoBuf.ProtoWriter.WriteInt32(8, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TGDYPoskerPlayerWik.PPW_WIN_CONTINUE:
-				ProtoBuf.ProtoWriter.WriteInt32(16, b);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
 			// Only a write overload for TGDYPoskerPlayerWik appears in this file. Its numbers 1,
 			// 2, 4, 8 and 16 must match whatever reads this field.
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}

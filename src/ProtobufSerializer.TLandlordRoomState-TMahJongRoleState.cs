@@ -15,67 +15,67 @@ namespace SolnoVia
 		/// Renumbering or reordering them makes old peers decode a different state. The wire number
 		/// follows no lifecycle order; STATE_INIT is sent as 8, not 0.
 		/// </summary>
-		private static void Write(global::TLandlordRoomState a, ProtoBuf.ProtoWriter b)
+		private static void Write(global::TLandlordRoomState value, ProtoBuf.ProtoWriter dest)
 		{
 			// The header is written before the value is checked. On an unknown value the writer
 			// already holds a header with no payload, so the exception must be allowed to abandon
 			// the whole message.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Members are compared one by one rather than cast to int, so the C# values of the
 			// enum members can change without changing what goes on the wire.
-			if(a == global::TLandlordRoomState.STATE_WAIT_READY)
+			if(value == global::TLandlordRoomState.STATE_WAIT_READY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_WAIT_ROB_FARM)
+			else if(value == global::TLandlordRoomState.STATE_WAIT_ROB_FARM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE)
+			else if(value == global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_WAIT_SHOW_CARD)
+			else if(value == global::TLandlordRoomState.STATE_WAIT_SHOW_CARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_SELL_CARD)
+			else if(value == global::TLandlordRoomState.STATE_SELL_CARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_WAIT_NEXT_FIGHT)
+			else if(value == global::TLandlordRoomState.STATE_WAIT_NEXT_FIGHT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_GAME_OVER)
+			else if(value == global::TLandlordRoomState.STATE_GAME_OVER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 6, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT)
+			else if(value == global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 7, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_INIT)
+			else if(value == global::TLandlordRoomState.STATE_INIT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 			}
-			else if(a == global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE)
+			else if(value == global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 9, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
 			}
 			else
 			{
 				// Any value not listed, including a new enum member or an integer cast to the
 				// enum, throws here rather than being sent under a guessed number.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 		/// <summary>
-		/// The reader skips the Write's field header and reads only the enum value. The parameter a
-		/// is never read: the result comes only from the wire, and a just lets overload resolution
-		/// pick this method.
+		/// The reader skips the Write's field header and reads only the enum value. The parameter
+		/// value is never read: the result comes only from the wire, and value just lets overload
+		/// resolution pick this method.
 		/// </summary>
-		private static global::TLandlordRoomState Read(global::TLandlordRoomState a, ProtoBuf.ProtoReader b)
+		private static global::TLandlordRoomState Read(global::TLandlordRoomState value, ProtoBuf.ProtoReader source)
 		{
 			// This default is a placeholder and is never returned. Every number not listed below
 			// goes to ThrowEnumException, which throws in protobuf-net, so an unknown number fails
@@ -83,7 +83,7 @@ namespace SolnoVia
 			global::TLandlordRoomState result = default(global::TLandlordRoomState);
 			// A negative or out-of-range number reads as an Int32 and then falls through to the
 			// throw.
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num == (int) 0) { result = global::TLandlordRoomState.STATE_WAIT_READY; } 
 			else if (num == (int) 1) { result = global::TLandlordRoomState.STATE_WAIT_ROB_FARM; } 
 			else if (num == (int) 2) { result = global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE; } 
@@ -94,7 +94,7 @@ namespace SolnoVia
 			else if (num == (int) 7) { result = global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT; } 
 			else if (num == (int) 8) { result = global::TLandlordRoomState.STATE_INIT; } 
 			else if (num == (int) 9) { result = global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE; } 
-			else { b.ThrowEnumException(typeof(global::TLandlordRoomState), num); }
+			else { source.ThrowEnumException(typeof(global::TLandlordRoomState), num); }
 			return result;
 		}
 		/// <summary>
@@ -104,86 +104,86 @@ namespace SolnoVia
 		/// one byte, 128 to 16383 take two, and EMJA_KONG_COUNT_CLEANDWB (65536, 17 bits) takes
 		/// three.
 		/// </summary>
-		private static void Write(global::TMahJongASK a, ProtoBuf.ProtoWriter b)
+		private static void Write(global::TMahJongASK value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// EMJA_NULL is sent as 0 and is the only non-power-of-two value accepted.
-			if(a == global::TMahJongASK.EMJA_NULL)
+			if(value == global::TMahJongASK.EMJA_NULL)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_PONG)
+			else if(value == global::TMahJongASK.EMJA_PONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_EXPOSED)
+			else if(value == global::TMahJongASK.EMJA_KONG_EXPOSED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_EXPOSED_LATER)
+			else if(value == global::TMahJongASK.EMJA_KONG_EXPOSED_LATER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_CONCEALED)
+			else if(value == global::TMahJongASK.EMJA_KONG_CONCEALED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_CHOW)
+			else if(value == global::TMahJongASK.EMJA_CHOW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_WIN)
+			else if(value == global::TMahJongASK.EMJA_WIN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEAN)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEARD)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEAND)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEAND)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDW)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEANW)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDWB)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEANWB)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEARB)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEANB)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
 			}
-			else if(a == global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB)
+			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
 			}
 			else
 			{
 				// Combined flags and unknown members both end here.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 		/// <summary>
@@ -192,10 +192,10 @@ namespace SolnoVia
 		/// split into flags. Adding a flag means adding a branch in both methods with the same
 		/// number.
 		/// </summary>
-		private static global::TMahJongASK Read(global::TMahJongASK a, ProtoBuf.ProtoReader b)
+		private static global::TMahJongASK Read(global::TMahJongASK value, ProtoBuf.ProtoReader source)
 		{
 			global::TMahJongASK result = default(global::TMahJongASK);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num == (int) 0) { result = global::TMahJongASK.EMJA_NULL; } 
 			else if (num == (int) 1) { result = global::TMahJongASK.EMJA_PONG; } 
 			else if (num == (int) 2) { result = global::TMahJongASK.EMJA_KONG_EXPOSED; } 
@@ -214,7 +214,7 @@ namespace SolnoVia
 			else if (num == (int) 16384) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARB; } 
 			else if (num == (int) 32768) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANB; } 
 			else if (num == (int) 65536) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB; } 
-			else { b.ThrowEnumException(typeof(global::TMahJongASK), num); }
+			else { source.ThrowEnumException(typeof(global::TMahJongASK), num); }
 			return result;
 		}
 		/// <summary>
@@ -223,139 +223,139 @@ namespace SolnoVia
 		/// 4-byte varint; four more flags would reach 2 to the 31st, which no longer fits a
 		/// positive Int32. As with the other flag types, OR-ed values match no branch and throw.
 		/// </summary>
-		private static void Write(global::TMahJongCHR a, ProtoBuf.ProtoWriter b)
+		private static void Write(global::TMahJongCHR value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			if(a == global::TMahJongCHR.EMJC_NULL)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			if(value == global::TMahJongCHR.EMJC_NULL)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_DUIDAN)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_DUIDAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_ZIMO)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_ZIMO)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_PENGPENGHU)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_PENGPENGHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_GANGKAI)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_GANGKAI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_QIANGGANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGGANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_GANGSHANGKAIHUA)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_GANGSHANGKAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_HAIDI)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_HAIDI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_MIN_KONG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_MIN_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_AN_KONG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_AN_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_DUO_KONG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_DUO_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_PENG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_PENG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_TIANHU)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_TIANHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_DIHU)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_DIHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_JIUYAOJIU)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_JIUYAOJIU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_YITIAOLONG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_YITIAOLONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_TIANTING)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_TIANTING)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_QINGYISE)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_QINGYISE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_GOUGOUHU)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_GOUGOUHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_QIDUI)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_QIDUI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_DIANPAO)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_DIANPAO)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_QIANGOUZHANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGOUZHANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_BIANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_BIANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_KANGGANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_KANGGANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_KAIHUA)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_KAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_ZHUANGKAIHUA)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_ZHUANGKAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16777216, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16777216, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 33554432, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 33554432, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 67108864, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 67108864, dest);
 			}
-			else if(a == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG)
+			else if(value == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 134217728, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 134217728, dest);
 			}
 			else
 			{
 				// An unknown value or a combination of characteristics throws here.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 		/// <summary>
 		/// This must mirror the TMahJongCHR Write exactly. Any number that is not 0 or one listed
 		/// power of two, including a received sum of flags, throws.
 		/// </summary>
-		private static global::TMahJongCHR Read(global::TMahJongCHR a, ProtoBuf.ProtoReader b)
+		private static global::TMahJongCHR Read(global::TMahJongCHR value, ProtoBuf.ProtoReader source)
 		{
 			global::TMahJongCHR result = default(global::TMahJongCHR);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num == (int) 0) { result = global::TMahJongCHR.EMJC_NULL; } 
 			else if (num == (int) 1) { result = global::TMahJongCHR.EMJC_CHAR_DUIDAN; } 
 			else if (num == (int) 2) { result = global::TMahJongCHR.EMJC_CHAR_ZIMO; } 
@@ -385,7 +385,7 @@ namespace SolnoVia
 			else if (num == (int) 33554432) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG; } 
 			else if (num == (int) 67108864) { result = global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG; } 
 			else if (num == (int) 134217728) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG; } 
-			else { b.ThrowEnumException(typeof(global::TMahJongCHR), num); }
+			else { source.ThrowEnumException(typeof(global::TMahJongCHR), num); }
 			return result;
 		}
 		/// <summary>
@@ -393,84 +393,84 @@ namespace SolnoVia
 		/// The G_ and B_ members are interleaved in the numbering, so a new command must take a
 		/// fresh number, not be slotted into the middle.
 		/// </summary>
-		private static void Write(global::TMahJonGCmdRecord a, ProtoBuf.ProtoWriter b)
+		private static void Write(global::TMahJonGCmdRecord value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			if(a == global::TMahJonGCmdRecord.EMJGCC_REGISTER)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			if(value == global::TMahJonGCmdRecord.EMJGCC_REGISTER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_SYS)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_SYS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_IJOIN)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_IJOIN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_NOTICE_RUNTIME)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_NOTICE_RUNTIME)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_IREADY)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_IREADY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_START)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_START)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_ODDS)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_ODDS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 6, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_ASK)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_ASK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 7, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_ICAN)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_ICAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_ACTION)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_ACTION)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 9, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_CHR)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_CHR)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 10, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_REQ_CHR_EXPOSED_NUM)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_REQ_CHR_EXPOSED_NUM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 11, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 12, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_B_DREAD)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_DREAD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 13, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
 			}
-			else if(a == global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED)
+			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 14, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
 			}
 			else
 			{
 				// A command member without a wire number throws, so it cannot be recorded until a
 				// branch is added here and in Read.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 		/// <summary>
 		/// This is the inverse of the TMahJonGCmdRecord Write. Numbers 15 and above, and negative
 		/// numbers, throw.
 		/// </summary>
-		private static global::TMahJonGCmdRecord Read(global::TMahJonGCmdRecord a, ProtoBuf.ProtoReader b)
+		private static global::TMahJonGCmdRecord Read(global::TMahJonGCmdRecord value, ProtoBuf.ProtoReader source)
 		{
 			global::TMahJonGCmdRecord result = default(global::TMahJonGCmdRecord);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num == (int) 0) { result = global::TMahJonGCmdRecord.EMJGCC_REGISTER; } 
 			else if (num == (int) 1) { result = global::TMahJonGCmdRecord.EMJGCC_G_SYS; } 
 			else if (num == (int) 2) { result = global::TMahJonGCmdRecord.EMJGCC_B_IJOIN; } 
@@ -486,7 +486,7 @@ namespace SolnoVia
 			else if (num == (int) 12) { result = global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN; } 
 			else if (num == (int) 13) { result = global::TMahJonGCmdRecord.EMJGCC_B_DREAD; } 
 			else if (num == (int) 14) { result = global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED; } 
-			else { b.ThrowEnumException(typeof(global::TMahJonGCmdRecord), num); }
+			else { source.ThrowEnumException(typeof(global::TMahJonGCmdRecord), num); }
 			return result;
 		}
 		/// <summary>
@@ -494,110 +494,110 @@ namespace SolnoVia
 		/// 8388608 (2 to the 23rd). No member is written as 0, and a combined state such as NEW |
 		/// READY (3) throws, as an unlisted member does.
 		/// </summary>
-		private static void Write(global::TMahJongRoleState a, ProtoBuf.ProtoWriter b)
+		private static void Write(global::TMahJongRoleState value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			if(a == global::TMahJongRoleState.EMJRS_NEW)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			if(value == global::TMahJongRoleState.EMJRS_NEW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_READY)
+			else if(value == global::TMahJongRoleState.EMJRS_READY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_ODDS)
+			else if(value == global::TMahJongRoleState.EMJRS_ODDS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_ASK_ACT)
+			else if(value == global::TMahJongRoleState.EMJRS_ASK_ACT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_ACTED)
+			else if(value == global::TMahJongRoleState.EMJRS_ACTED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAN)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARB)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANB)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANDWB)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_DOUBLE)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_DOUBLE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_WATER)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_WATER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, dest);
 			}
-			else if(a == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK)
+			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, b);
+				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, dest);
 			}
 			else
 			{
 				// The role state whose value is zero in the enum, if there is one, also ends here,
 				// since no branch writes 0.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 		/// <summary>
@@ -605,10 +605,10 @@ namespace SolnoVia
 		/// accepted: a zero on the wire, which is also what an unset field reads as, throws here
 		/// instead of mapping to a state.
 		/// </summary>
-		private static global::TMahJongRoleState Read(global::TMahJongRoleState a, ProtoBuf.ProtoReader b)
+		private static global::TMahJongRoleState Read(global::TMahJongRoleState value, ProtoBuf.ProtoReader source)
 		{
 			global::TMahJongRoleState result = default(global::TMahJongRoleState);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			// The branches start at 1 to match the Write, which never emits 0.
 			if (num == (int) 1) { result = global::TMahJongRoleState.EMJRS_NEW; } 
 			else if (num == (int) 2) { result = global::TMahJongRoleState.EMJRS_READY; } 
@@ -634,7 +634,7 @@ namespace SolnoVia
 			else if (num == (int) 2097152) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK; } 
 			else if (num == (int) 4194304) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK; } 
 			else if (num == (int) 8388608) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK; } 
-			else { b.ThrowEnumException(typeof(global::TMahJongRoleState), num); }
+			else { source.ThrowEnumException(typeof(global::TMahJongRoleState), num); }
 			return result;
 		}
 	}

@@ -5,158 +5,158 @@ namespace SolnoVia {
     /// number from 0 to 45. These numbers are the contract with the other side, so a member must
     /// keep its number even if the enum is reordered.
     /// </summary>
-    private static void Write(global::SolnoVia.TMahJongState a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::SolnoVia.TMahJongState value, global::ProtoBuf.ProtoWriter dest) {
       // The header has to be written before the value. Calling WriteInt32 without a pending field
       // header throws inside ProtoWriter.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Each branch compares the value for equality and stops at the first match. A value that is
       // not a named member, for example a cast integer, reaches the throw at the end.
-      if(a == global::SolnoVia.TMahJongState.InitState)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+      if(value == global::SolnoVia.TMahJongState.InitState)
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
       else {
-        if(a == global::SolnoVia.TMahJongState.WaitPlayerReady)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+        if(value == global::SolnoVia.TMahJongState.WaitPlayerReady)
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         else {
-          if(a == global::SolnoVia.TMahJongState.StateDealCard)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          if(value == global::SolnoVia.TMahJongState.StateDealCard)
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           else {
-            if(a == global::SolnoVia.TMahJongState.StateDealerDiscardCard)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+            if(value == global::SolnoVia.TMahJongState.StateDealerDiscardCard)
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             else {
-              if(a == global::SolnoVia.TMahJongState.StateDraw)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+              if(value == global::SolnoVia.TMahJongState.StateDraw)
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
               else {
-                if(a == global::SolnoVia.TMahJongState.StateWaitPlayerDiscard)
-                  global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                if(value == global::SolnoVia.TMahJongState.StateWaitPlayerDiscard)
+                  global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 else {
-                  if(a == global::SolnoVia.TMahJongState.StateDoDiscardCard)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                  if(value == global::SolnoVia.TMahJongState.StateDoDiscardCard)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                   else {
-                    if(a == global::SolnoVia.TMahJongState.StateDistbutePi)
-                      global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                    if(value == global::SolnoVia.TMahJongState.StateDistbutePi)
+                      global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     else {
-                      if(a == global::SolnoVia.TMahJongState.StateDoDistbutePi)
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                      if(value == global::SolnoVia.TMahJongState.StateDoDistbutePi)
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                       else {
-                        if(a == global::SolnoVia.TMahJongState.StateWaitDoDistbutePi)
-                          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+                        if(value == global::SolnoVia.TMahJongState.StateWaitDoDistbutePi)
+                          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         else {
-                          if(a == global::SolnoVia.TMahJongState.StateProcessDraw)
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+                          if(value == global::SolnoVia.TMahJongState.StateProcessDraw)
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                           else {
-                            if(a == global::SolnoVia.TMahJongState.StateWaitPlayerOP)
-                              global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
+                            if(value == global::SolnoVia.TMahJongState.StateWaitPlayerOP)
+                              global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                             else {
-                              if(a == global::SolnoVia.TMahJongState.StateDoPlayerOP)
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
+                              if(value == global::SolnoVia.TMahJongState.StateDoPlayerOP)
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                               else {
-                                if(a == global::SolnoVia.TMahJongState.StatePiHuo)
-                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
+                                if(value == global::SolnoVia.TMahJongState.StatePiHuo)
+                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                                 else {
-                                  if(a == global::SolnoVia.TMahJongState.StateDoPiHuo)
-                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
+                                  if(value == global::SolnoVia.TMahJongState.StateDoPiHuo)
+                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                                   else {
-                                    if(a == global::SolnoVia.TMahJongState.StateWaitDoPiHuo)
-                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
+                                    if(value == global::SolnoVia.TMahJongState.StateWaitDoPiHuo)
+                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                                     else {
-                                      if(a == global::SolnoVia.TMahJongState.StateDealerOP)
-                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, b);
+                                      if(value == global::SolnoVia.TMahJongState.StateDealerOP)
+                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                                       else {
-                                        if(a == global::SolnoVia.TMahJongState.StateWaitDealerOP)
-                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)17, b);
+                                        if(value == global::SolnoVia.TMahJongState.StateWaitDealerOP)
+                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                                         else {
-                                          if(a == global::SolnoVia.TMahJongState.StateDoDealerOP)
-                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
+                                          if(value == global::SolnoVia.TMahJongState.StateDoDealerOP)
+                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                                           else {
-                                            if(a == global::SolnoVia.TMahJongState.StateFanDraw)
-                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
+                                            if(value == global::SolnoVia.TMahJongState.StateFanDraw)
+                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                                             else {
-                                              if(a == global::SolnoVia.TMahJongState.StateFanDiscard)
-                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
+                                              if(value == global::SolnoVia.TMahJongState.StateFanDiscard)
+                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                                               else {
-                                                if(a == global::SolnoVia.TMahJongState.StateFanAngang)
-                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
+                                                if(value == global::SolnoVia.TMahJongState.StateFanAngang)
+                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                                                 else {
                                                   // Result and the states after it continue the same
                                                   // numbering. Inserting a new state in the middle
                                                   // would shift every later wire number and break the
                                                   // reader on the other side.
-                                                  if(a == global::SolnoVia.TMahJongState.Result)
-                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
+                                                  if(value == global::SolnoVia.TMahJongState.Result)
+                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                                                   else {
-                                                    if(a == global::SolnoVia.TMahJongState.SettleAccounts)
-                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
+                                                    if(value == global::SolnoVia.TMahJongState.SettleAccounts)
+                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                                                     else {
-                                                      if(a == global::SolnoVia.TMahJongState.PetAnimation)
-                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
+                                                      if(value == global::SolnoVia.TMahJongState.PetAnimation)
+                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                                                       else {
-                                                        if(a == global::SolnoVia.TMahJongState.WaitStrPetAnimation)
-                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b);
+                                                        if(value == global::SolnoVia.TMahJongState.WaitStrPetAnimation)
+                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                                                         else {
-                                                          if(a == global::SolnoVia.TMahJongState.StateRecharge)
-                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b);
+                                                          if(value == global::SolnoVia.TMahJongState.StateRecharge)
+                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                                                           else {
-                                                            if(a == global::SolnoVia.TMahJongState.StateStrRecharge)
-                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b);
+                                                            if(value == global::SolnoVia.TMahJongState.StateStrRecharge)
+                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                                                             else {
-                                                              if(a == global::SolnoVia.TMahJongState.WaitOtherPlayerRecharge)
-                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b);
+                                                              if(value == global::SolnoVia.TMahJongState.WaitOtherPlayerRecharge)
+                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                                                               else {
-                                                                if(a == global::SolnoVia.TMahJongState.StateDoBankerOP)
-                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b);
+                                                                if(value == global::SolnoVia.TMahJongState.StateDoBankerOP)
+                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                                                                 else {
-                                                                  if(a == global::SolnoVia.TMahJongState.StateFish)
-                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b);
+                                                                  if(value == global::SolnoVia.TMahJongState.StateFish)
+                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                                                                   else {
-                                                                    if(a == global::SolnoVia.TMahJongState.StateLiangLie)
-                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b);
+                                                                    if(value == global::SolnoVia.TMahJongState.StateLiangLie)
+                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                                                                     else {
-                                                                      if(a == global::SolnoVia.TMahJongState.StateBaiFu)
-                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b);
+                                                                      if(value == global::SolnoVia.TMahJongState.StateBaiFu)
+                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                                                                       else {
-                                                                        if(a == global::SolnoVia.TMahJongState.WaitStrBaiFu)
-                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b);
+                                                                        if(value == global::SolnoVia.TMahJongState.WaitStrBaiFu)
+                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                                                                         else {
-                                                                          if(a == global::SolnoVia.TMahJongState.StateFanBaiFu)
-                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b);
+                                                                          if(value == global::SolnoVia.TMahJongState.StateFanBaiFu)
+                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                                                                           else {
-                                                                            if(a == global::SolnoVia.TMahJongState.WaitStrGetGPS)
-                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b);
+                                                                            if(value == global::SolnoVia.TMahJongState.WaitStrGetGPS)
+                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                                                                             else {
-                                                                              if(a == global::SolnoVia.TMahJongState.WaitCountDown)
-                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b);
+                                                                              if(value == global::SolnoVia.TMahJongState.WaitCountDown)
+                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                                                                               else {
-                                                                                if(a == global::SolnoVia.TMahJongState.WaitGetBuCard)
-                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b);
+                                                                                if(value == global::SolnoVia.TMahJongState.WaitGetBuCard)
+                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                                                                                 else {
-                                                                                  if(a == global::SolnoVia.TMahJongState.WaitGetFanHuangShuFaCard)
-                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b);
+                                                                                  if(value == global::SolnoVia.TMahJongState.WaitGetFanHuangShuFaCard)
+                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                                                                                   else {
-                                                                                    if(a == global::SolnoVia.TMahJongState.StateFanHuangShuLiuChai)
-                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b);
+                                                                                    if(value == global::SolnoVia.TMahJongState.StateFanHuangShuLiuChai)
+                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                                                                                     else {
-                                                                                      if(a == global::SolnoVia.TMahJongState.WaitStrFanHuangShuLiuChai)
-                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b);
+                                                                                      if(value == global::SolnoVia.TMahJongState.WaitStrFanHuangShuLiuChai)
+                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                                                                                       else {
-                                                                                        if(a == global::SolnoVia.TMahJongState.WaitExchangeCard)
-                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b);
+                                                                                        if(value == global::SolnoVia.TMahJongState.WaitExchangeCard)
+                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                                                                                         else {
-                                                                                          if(a == global::SolnoVia.TMahJongState.DoExchangeCard)
-                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b);
+                                                                                          if(value == global::SolnoVia.TMahJongState.DoExchangeCard)
+                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                                                                                           else {
-                                                                                            if(a == global::SolnoVia.TMahJongState.DoExchangeCardSuccessAnimation)
-                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b);
+                                                                                            if(value == global::SolnoVia.TMahJongState.DoExchangeCardSuccessAnimation)
+                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                                                                                             else {
-                                                                                              if(a == global::SolnoVia.TMahJongState.StateJingDing)
-                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b);
+                                                                                              if(value == global::SolnoVia.TMahJongState.StateJingDing)
+                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                                                                                               else {
                                                                                                 // StateCoconutFish is the highest state number, 45.
                                                                                                 // A new state needs a new number after it, plus a
                                                                                                 // matching branch in Read.
-                                                                                                if(a == global::SolnoVia.TMahJongState.StateCoconutFish)
-                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b);
+                                                                                                if(value == global::SolnoVia.TMahJongState.StateCoconutFish)
+                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                                                                                                 else
-                                                                                                  global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                                                                                                  global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                                                                                               }
                                                                                             }
                                                                                           }
@@ -207,13 +207,13 @@ namespace SolnoVia {
     /// Reads one TMahJongState wire number. Only 0 to 45 are accepted, and any other number,
     /// including a negative one, makes the reader throw.
     /// </summary>
-    private static global::SolnoVia.TMahJongState Read(global::SolnoVia.TMahJongState a, global::ProtoBuf.ProtoReader b) {
+    private static global::SolnoVia.TMahJongState Read(global::SolnoVia.TMahJongState value, global::ProtoBuf.ProtoReader source) {
       // The default only survives when the number is unknown, and in that case the method throws
       // before returning. So the default never reaches a caller as a decoded value.
       global::SolnoVia.TMahJongState result = default(global::SolnoVia.TMahJongState);
       // The number is read as a signed Int32, which matches the WriteInt32 calls in the writer. A
       // varint too long for Int32 is rejected inside the reader before this mapping sees it.
-      int num = b.ReadInt32();
+      int num = source.ReadInt32();
       if(num == 0)
         result = global::SolnoVia.TMahJongState.InitState;
       else {
@@ -352,7 +352,7 @@ namespace SolnoVia {
                                                                                                 if(num == 45)
                                                                                                   result = global::SolnoVia.TMahJongState.StateCoconutFish;
                                                                                                 else
-                                                                                                  b.ThrowEnumException(typeof(global::SolnoVia.TMahJongState), num);
+                                                                                                  source.ThrowEnumException(typeof(global::SolnoVia.TMahJongState), num);
                                                                                               }
                                                                                             }
                                                                                           }
@@ -406,27 +406,27 @@ namespace SolnoVia {
     /// Writes one TMailType as field 1 with varint wire type. Only the five named members, 0 to 4,
     /// can be written.
     /// </summary>
-    private static void Write(global::SolnoVia.TMailType a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::SolnoVia.TMailType value, global::ProtoBuf.ProtoWriter dest) {
       // The header must be written before the WriteInt32 in the matching branch.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Null here is an enum member with wire number 0, not a null reference. An enum parameter
       // cannot be null.
-      if(a == global::SolnoVia.TMailType.Null)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+      if(value == global::SolnoVia.TMailType.Null)
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
       else {
-        if(a == global::SolnoVia.TMailType.AllEffect)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+        if(value == global::SolnoVia.TMailType.AllEffect)
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         else {
-          if(a == global::SolnoVia.TMailType.AllOffline)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          if(value == global::SolnoVia.TMailType.AllOffline)
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           else {
-            if(a == global::SolnoVia.TMailType.AllMoney)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+            if(value == global::SolnoVia.TMailType.AllMoney)
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             else {
-              if(a == global::SolnoVia.TMailType.All)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+              if(value == global::SolnoVia.TMailType.All)
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
               else
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
             }
           }
         }
@@ -435,10 +435,10 @@ namespace SolnoVia {
     /// <summary>
     /// Reads a TMailType wire number. Only 0 to 4 are accepted, and anything else throws.
     /// </summary>
-    private static global::SolnoVia.TMailType Read(global::SolnoVia.TMailType a, global::ProtoBuf.ProtoReader b) {
+    private static global::SolnoVia.TMailType Read(global::SolnoVia.TMailType value, global::ProtoBuf.ProtoReader source) {
       // This default is never returned, because an unmapped number throws first.
       global::SolnoVia.TMailType result = default(global::SolnoVia.TMailType);
-      int num = b.ReadInt32();
+      int num = source.ReadInt32();
       if(num == 0)
         result = global::SolnoVia.TMailType.Null;
       else {
@@ -454,7 +454,7 @@ namespace SolnoVia {
               if(num == 4)
                 result = global::SolnoVia.TMailType.All;
               else
-                b.ThrowEnumException(typeof(global::SolnoVia.TMailType), num);
+                source.ThrowEnumException(typeof(global::SolnoVia.TMailType), num);
             }
           }
         }
@@ -466,27 +466,27 @@ namespace SolnoVia {
     /// Writes one TMissionState as field 1 with varint wire type. The mapping is fixed, from NoGet
     /// = 0 to Read = 4.
     /// </summary>
-    private static void Write(global::SolnoVia.TMissionState a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::SolnoVia.TMissionState value, global::ProtoBuf.ProtoWriter dest) {
       // The header is written first, so WriteInt32 has a pending field to write into.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      if(a == global::SolnoVia.TMissionState.NoGet)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      if(value == global::SolnoVia.TMissionState.NoGet)
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
       else {
-        if(a == global::SolnoVia.TMissionState.Ing)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+        if(value == global::SolnoVia.TMissionState.Ing)
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         else {
-          if(a == global::SolnoVia.TMissionState.Finish)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          if(value == global::SolnoVia.TMissionState.Finish)
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           else {
-            if(a == global::SolnoVia.TMissionState.Awards)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+            if(value == global::SolnoVia.TMissionState.Awards)
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             else {
               // Read here is an enum member name that is mapped to wire number 4. It is not the
               // Read method that decodes the value.
-              if(a == global::SolnoVia.TMissionState.Read)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+              if(value == global::SolnoVia.TMissionState.Read)
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
               else
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
             }
           }
         }
@@ -495,10 +495,10 @@ namespace SolnoVia {
     /// <summary>
     /// Reads a TMissionState wire number. Only 0 to 4 are accepted, and anything else throws.
     /// </summary>
-    private static global::SolnoVia.TMissionState Read(global::SolnoVia.TMissionState a, global::ProtoBuf.ProtoReader b) {
+    private static global::SolnoVia.TMissionState Read(global::SolnoVia.TMissionState value, global::ProtoBuf.ProtoReader source) {
       global::SolnoVia.TMissionState result = default(global::SolnoVia.TMissionState);
       // A negative number is not mapped to any state, so it also ends in the throw.
-      int num = b.ReadInt32();
+      int num = source.ReadInt32();
       if(num == 0)
         result = global::SolnoVia.TMissionState.NoGet;
       else {
@@ -514,7 +514,7 @@ namespace SolnoVia {
               if(num == 4)
                 result = global::SolnoVia.TMissionState.Read;
               else
-                b.ThrowEnumException(typeof(global::SolnoVia.TMissionState), num);
+                source.ThrowEnumException(typeof(global::SolnoVia.TMissionState), num);
             }
           }
         }
@@ -527,272 +527,272 @@ namespace SolnoVia {
     /// from this explicit table and never from the enum's own underlying value. Changing a number
     /// here without changing the matching reader breaks the client and server pair.
     /// </summary>
-    private static void Write(global::SolnoVia.TMoneyFlow a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::SolnoVia.TMoneyFlow value, global::ProtoBuf.ProtoWriter dest) {
       // The field number and wire type are the same for all four enum writers. Each enum is framed
       // as field 1 of its own wrapper.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // NO_TYPE is the only code in these mappings with a negative wire number. protobuf writes a
       // negative Int32 as a ten-byte varint, so -1 costs ten bytes on the wire, where 0 to 127
       // cost one byte each.
-      if(a == global::SolnoVia.TMoneyFlow.NO_TYPE)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, b);
+      if(value == global::SolnoVia.TMoneyFlow.NO_TYPE)
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
       else {
         // The transaction kinds from BUY_CREDIT onward start at 0. They run in groups of nine for
         // each currency, from BUY to BACK. Example: the HUAFEIQUAN group is 21 to 29.
-        if(a == global::SolnoVia.TMoneyFlow.BUY_CREDIT)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+        if(value == global::SolnoVia.TMoneyFlow.BUY_CREDIT)
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         else {
-          if(a == global::SolnoVia.TMoneyFlow.SELL_CREDIT)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          if(value == global::SolnoVia.TMoneyFlow.SELL_CREDIT)
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           else {
-            if(a == global::SolnoVia.TMoneyFlow.SCORE_SHARE)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+            if(value == global::SolnoVia.TMoneyFlow.SCORE_SHARE)
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             else {
-              if(a == global::SolnoVia.TMoneyFlow.ADD_COIN)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+              if(value == global::SolnoVia.TMoneyFlow.ADD_COIN)
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
               else {
-                if(a == global::SolnoVia.TMoneyFlow.CASH_COIN)
-                  global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                if(value == global::SolnoVia.TMoneyFlow.CASH_COIN)
+                  global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 else {
-                  if(a == global::SolnoVia.TMoneyFlow.SYSTEM_ADD)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                  if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                   else {
-                    if(a == global::SolnoVia.TMoneyFlow.GM_COMMAND)
-                      global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                    if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND)
+                      global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     else {
-                      if(a == global::SolnoVia.TMoneyFlow.GAME_BE_BANKRUST)
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                      if(value == global::SolnoVia.TMoneyFlow.GAME_BE_BANKRUST)
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                       else {
-                        if(a == global::SolnoVia.TMoneyFlow.TRASF_SCORE)
-                          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                        if(value == global::SolnoVia.TMoneyFlow.TRASF_SCORE)
+                          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         else {
-                          if(a == global::SolnoVia.TMoneyFlow.RECV_SCORE)
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+                          if(value == global::SolnoVia.TMoneyFlow.RECV_SCORE)
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                           else {
-                            if(a == global::SolnoVia.TMoneyFlow.VER_MONEY)
-                              global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+                            if(value == global::SolnoVia.TMoneyFlow.VER_MONEY)
+                              global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                             else {
-                              if(a == global::SolnoVia.TMoneyFlow.BACK_SCORE)
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
+                              if(value == global::SolnoVia.TMoneyFlow.BACK_SCORE)
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                               else {
-                                if(a == global::SolnoVia.TMoneyFlow.BUY_MAHJONG)
-                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
+                                if(value == global::SolnoVia.TMoneyFlow.BUY_MAHJONG)
+                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                                 else {
-                                  if(a == global::SolnoVia.TMoneyFlow.GIVE_MAHJONG)
-                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
+                                  if(value == global::SolnoVia.TMoneyFlow.GIVE_MAHJONG)
+                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                                   else {
-                                    if(a == global::SolnoVia.TMoneyFlow.CASH_MAHJONG)
-                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
+                                    if(value == global::SolnoVia.TMoneyFlow.CASH_MAHJONG)
+                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                                     else {
-                                      if(a == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_MAHJONG)
-                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
+                                      if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_MAHJONG)
+                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                                       else {
-                                        if(a == global::SolnoVia.TMoneyFlow.GM_COMMAND_MAHJONG)
-                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)16, b);
+                                        if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_MAHJONG)
+                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                                         else {
-                                          if(a == global::SolnoVia.TMoneyFlow.TRASF_MAHJONG)
-                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, b);
+                                          if(value == global::SolnoVia.TMoneyFlow.TRASF_MAHJONG)
+                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                                           else {
-                                            if(a == global::SolnoVia.TMoneyFlow.RECV_MAHJONG)
-                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
+                                            if(value == global::SolnoVia.TMoneyFlow.RECV_MAHJONG)
+                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                                             else {
-                                              if(a == global::SolnoVia.TMoneyFlow.VER_MAHJONG)
-                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
+                                              if(value == global::SolnoVia.TMoneyFlow.VER_MAHJONG)
+                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                                               else {
-                                                if(a == global::SolnoVia.TMoneyFlow.BACK_MAHJONG)
-                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
+                                                if(value == global::SolnoVia.TMoneyFlow.BACK_MAHJONG)
+                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                                                 else {
-                                                  if(a == global::SolnoVia.TMoneyFlow.BUY_HUAFEIQUAN)
-                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
+                                                  if(value == global::SolnoVia.TMoneyFlow.BUY_HUAFEIQUAN)
+                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                                                   else {
-                                                    if(a == global::SolnoVia.TMoneyFlow.GIVE_HUAFEIQUAN)
-                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
+                                                    if(value == global::SolnoVia.TMoneyFlow.GIVE_HUAFEIQUAN)
+                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                                                     else {
-                                                      if(a == global::SolnoVia.TMoneyFlow.CASH_HUAFEIQUAN)
-                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
+                                                      if(value == global::SolnoVia.TMoneyFlow.CASH_HUAFEIQUAN)
+                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                                                       else {
-                                                        if(a == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_HUAFEIQUAN)
-                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
+                                                        if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_HUAFEIQUAN)
+                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                                                         else {
-                                                          if(a == global::SolnoVia.TMoneyFlow.GM_COMMAND_HUAFEIQUAN)
-                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b);
+                                                          if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_HUAFEIQUAN)
+                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                                                           else {
-                                                            if(a == global::SolnoVia.TMoneyFlow.TRASF_HUAFEIQUAN)
-                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b);
+                                                            if(value == global::SolnoVia.TMoneyFlow.TRASF_HUAFEIQUAN)
+                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                                                             else {
-                                                              if(a == global::SolnoVia.TMoneyFlow.RECV_HUAFEIQUAN)
-                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b);
+                                                              if(value == global::SolnoVia.TMoneyFlow.RECV_HUAFEIQUAN)
+                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                                                               else {
-                                                                if(a == global::SolnoVia.TMoneyFlow.VER_HUAFEIQUAN)
-                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b);
+                                                                if(value == global::SolnoVia.TMoneyFlow.VER_HUAFEIQUAN)
+                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                                                                 else {
-                                                                  if(a == global::SolnoVia.TMoneyFlow.BACK_HUAFEIQUAN)
-                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b);
+                                                                  if(value == global::SolnoVia.TMoneyFlow.BACK_HUAFEIQUAN)
+                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                                                                   else {
-                                                                    if(a == global::SolnoVia.TMoneyFlow.BUY_Doublerateticket)
-                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b);
+                                                                    if(value == global::SolnoVia.TMoneyFlow.BUY_Doublerateticket)
+                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                                                                     else {
-                                                                      if(a == global::SolnoVia.TMoneyFlow.GIVE_Doublerateticket)
-                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b);
+                                                                      if(value == global::SolnoVia.TMoneyFlow.GIVE_Doublerateticket)
+                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                                                                       else {
-                                                                        if(a == global::SolnoVia.TMoneyFlow.CASH_Doublerateticket)
-                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b);
+                                                                        if(value == global::SolnoVia.TMoneyFlow.CASH_Doublerateticket)
+                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                                                                         else {
-                                                                          if(a == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_Doublerateticket)
-                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b);
+                                                                          if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_Doublerateticket)
+                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                                                                           else {
-                                                                            if(a == global::SolnoVia.TMoneyFlow.GM_COMMAND_Doublerateticket)
-                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b);
+                                                                            if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_Doublerateticket)
+                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                                                                             else {
-                                                                              if(a == global::SolnoVia.TMoneyFlow.TRASF_Doublerateticket)
-                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b);
+                                                                              if(value == global::SolnoVia.TMoneyFlow.TRASF_Doublerateticket)
+                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                                                                               else {
-                                                                                if(a == global::SolnoVia.TMoneyFlow.RECV_Doublerateticket)
-                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b);
+                                                                                if(value == global::SolnoVia.TMoneyFlow.RECV_Doublerateticket)
+                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                                                                                 else {
-                                                                                  if(a == global::SolnoVia.TMoneyFlow.VER_Doublerateticket)
-                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b);
+                                                                                  if(value == global::SolnoVia.TMoneyFlow.VER_Doublerateticket)
+                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                                                                                   else {
-                                                                                    if(a == global::SolnoVia.TMoneyFlow.BACK_Doublerateticket)
-                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b);
+                                                                                    if(value == global::SolnoVia.TMoneyFlow.BACK_Doublerateticket)
+                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                                                                                     else {
                                                                                       // The give_rateticket group has no BACK member, so
                                                                                       // it stops at 45 with RECV.
-                                                                                      if(a == global::SolnoVia.TMoneyFlow.BUY_give_rateticket)
-                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b);
+                                                                                      if(value == global::SolnoVia.TMoneyFlow.BUY_give_rateticket)
+                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                                                                                       else {
-                                                                                        if(a == global::SolnoVia.TMoneyFlow.GIVE_give_rateticket)
-                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b);
+                                                                                        if(value == global::SolnoVia.TMoneyFlow.GIVE_give_rateticket)
+                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                                                                                         else {
-                                                                                          if(a == global::SolnoVia.TMoneyFlow.CASH_give_rateticket)
-                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b);
+                                                                                          if(value == global::SolnoVia.TMoneyFlow.CASH_give_rateticket)
+                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                                                                                           else {
-                                                                                            if(a == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_give_rateticket)
-                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b);
+                                                                                            if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_give_rateticket)
+                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                                                                                             else {
-                                                                                              if(a == global::SolnoVia.TMoneyFlow.GM_COMMAND_give_rateticket)
-                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b);
+                                                                                              if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_give_rateticket)
+                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                                                                                               else {
-                                                                                                if(a == global::SolnoVia.TMoneyFlow.TRASF_give_rateticket)
-                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b);
+                                                                                                if(value == global::SolnoVia.TMoneyFlow.TRASF_give_rateticket)
+                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                                                                                                 else {
-                                                                                                  if(a == global::SolnoVia.TMoneyFlow.RECV_give_rateticket)
-                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b);
+                                                                                                  if(value == global::SolnoVia.TMoneyFlow.RECV_give_rateticket)
+                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                                                                                                   else {
                                                                                                     // The wire numbers jump from 45 to 256 here. Nothing
                                                                                                     // between 46 and 255 is written, so a reader mapping
                                                                                                     // this type has to treat that range as unknown and
                                                                                                     // not as a continuation of the list.
-                                                                                                    if(a == global::SolnoVia.TMoneyFlow.COMMISION_UP_credit)
-                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)256, b);
+                                                                                                    if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_credit)
+                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
                                                                                                     else {
-                                                                                                      if(a == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_credit)
-                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)257, b);
+                                                                                                      if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_credit)
+                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
                                                                                                       else {
-                                                                                                        if(a == global::SolnoVia.TMoneyFlow.PROMOTION_UP_credit)
-                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)258, b);
+                                                                                                        if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_credit)
+                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
                                                                                                         else {
-                                                                                                          if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_credit)
-                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)259, b);
+                                                                                                          if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_credit)
+                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
                                                                                                           else {
-                                                                                                            if(a == global::SolnoVia.TMoneyFlow.RECHARGE_UP_credit)
-                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)260, b);
+                                                                                                            if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_credit)
+                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
                                                                                                             else {
-                                                                                                              if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_credit)
-                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)261, b);
+                                                                                                              if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_credit)
+                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
                                                                                                               else {
-                                                                                                                if(a == global::SolnoVia.TMoneyFlow.WASH_CODE_credit)
-                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)262, b);
+                                                                                                                if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_credit)
+                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
                                                                                                                 else {
                                                                                                                   // From 256 on, the codes form groups of seven for
                                                                                                                   // each currency: COMMISION_UP, COMMISION_DOWN,
                                                                                                                   // PROMOTION_UP, PROMOTION_DOWN, RECHARGE_UP,
                                                                                                                   // PROMOTION_DOWN_BACK and WASH_CODE. Example: the
                                                                                                                   // rateticket group is 263 to 269.
-                                                                                                                  if(a == global::SolnoVia.TMoneyFlow.COMMISION_UP_rateticket)
-                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)263, b);
+                                                                                                                  if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_rateticket)
+                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
                                                                                                                   else {
-                                                                                                                    if(a == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_rateticket)
-                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)264, b);
+                                                                                                                    if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_rateticket)
+                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
                                                                                                                     else {
-                                                                                                                      if(a == global::SolnoVia.TMoneyFlow.PROMOTION_UP_rateticket)
-                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)265, b);
+                                                                                                                      if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_rateticket)
+                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
                                                                                                                       else {
-                                                                                                                        if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_rateticket)
-                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)266, b);
+                                                                                                                        if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_rateticket)
+                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
                                                                                                                         else {
-                                                                                                                          if(a == global::SolnoVia.TMoneyFlow.RECHARGE_UP_rateticket)
-                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)267, b);
+                                                                                                                          if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_rateticket)
+                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
                                                                                                                           else {
-                                                                                                                            if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_rateticket)
-                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)268, b);
+                                                                                                                            if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_rateticket)
+                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
                                                                                                                             else {
-                                                                                                                              if(a == global::SolnoVia.TMoneyFlow.WASH_CODE_rateticket)
-                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)269, b);
+                                                                                                                              if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_rateticket)
+                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)269, dest);
                                                                                                                               else {
-                                                                                                                                if(a == global::SolnoVia.TMoneyFlow.COMMISION_UP_give_credit)
-                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)270, b);
+                                                                                                                                if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_give_credit)
+                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)270, dest);
                                                                                                                                 else {
-                                                                                                                                  if(a == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_give_credit)
-                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)271, b);
+                                                                                                                                  if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_give_credit)
+                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)271, dest);
                                                                                                                                   else {
-                                                                                                                                    if(a == global::SolnoVia.TMoneyFlow.PROMOTION_UP_give_credit)
-                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)272, b);
+                                                                                                                                    if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_give_credit)
+                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)272, dest);
                                                                                                                                     else {
-                                                                                                                                      if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_give_credit)
-                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)273, b);
+                                                                                                                                      if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_give_credit)
+                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)273, dest);
                                                                                                                                       else {
-                                                                                                                                        if(a == global::SolnoVia.TMoneyFlow.RECHARGE_UP_give_credit)
-                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)274, b);
+                                                                                                                                        if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_give_credit)
+                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)274, dest);
                                                                                                                                         else {
-                                                                                                                                          if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_give_credit)
-                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)275, b);
+                                                                                                                                          if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_give_credit)
+                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)275, dest);
                                                                                                                                           else {
-                                                                                                                                            if(a == global::SolnoVia.TMoneyFlow.WASH_CODE_give_credit)
-                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)276, b);
+                                                                                                                                            if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_give_credit)
+                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)276, dest);
                                                                                                                                             else {
-                                                                                                                                              if(a == global::SolnoVia.TMoneyFlow.COMMISION_UP_scorebox)
-                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)277, b);
+                                                                                                                                              if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_scorebox)
+                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)277, dest);
                                                                                                                                               else {
-                                                                                                                                                if(a == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_scorebox)
-                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)278, b);
+                                                                                                                                                if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_scorebox)
+                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)278, dest);
                                                                                                                                                 else {
-                                                                                                                                                  if(a == global::SolnoVia.TMoneyFlow.PROMOTION_UP_scorebox)
-                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)279, b);
+                                                                                                                                                  if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_scorebox)
+                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)279, dest);
                                                                                                                                                   else {
-                                                                                                                                                    if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_scorebox)
-                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)280, b);
+                                                                                                                                                    if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_scorebox)
+                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)280, dest);
                                                                                                                                                     else {
-                                                                                                                                                      if(a == global::SolnoVia.TMoneyFlow.RECHARGE_UP_scorebox)
-                                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)281, b);
+                                                                                                                                                      if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_scorebox)
+                                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)281, dest);
                                                                                                                                                       else {
-                                                                                                                                                        if(a == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_scorebox)
-                                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)282, b);
+                                                                                                                                                        if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_scorebox)
+                                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)282, dest);
                                                                                                                                                         else {
-                                                                                                                                                          if(a == global::SolnoVia.TMoneyFlow.WASH_CODE_scorebox)
-                                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)283, b);
+                                                                                                                                                          if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_scorebox)
+                                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)283, dest);
                                                                                                                                                           else {
                                                                                                                                                             // After the four seven-member groups, which end at
                                                                                                                                                             // 283, the numbers go on one by one up to 288.
-                                                                                                                                                            if(a == global::SolnoVia.TMoneyFlow.PET_LEVEL_UP)
-                                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)284, b);
+                                                                                                                                                            if(value == global::SolnoVia.TMoneyFlow.PET_LEVEL_UP)
+                                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)284, dest);
                                                                                                                                                             else {
-                                                                                                                                                              if(a == global::SolnoVia.TMoneyFlow.LAYER_BONUS)
-                                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)285, b);
+                                                                                                                                                              if(value == global::SolnoVia.TMoneyFlow.LAYER_BONUS)
+                                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)285, dest);
                                                                                                                                                               else {
-                                                                                                                                                                if(a == global::SolnoVia.TMoneyFlow.SUPERLMARRUZJINBISRECHARGE)
-                                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)286, b);
+                                                                                                                                                                if(value == global::SolnoVia.TMoneyFlow.SUPERLMARRUZJINBISRECHARGE)
+                                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)286, dest);
                                                                                                                                                                 else {
-                                                                                                                                                                  if(a == global::SolnoVia.TMoneyFlow.COMMISION_UP_Excreditjinbi)
-                                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)287, b);
+                                                                                                                                                                  if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_Excreditjinbi)
+                                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)287, dest);
                                                                                                                                                                   else {
                                                                                                                                                                     // COMMISION_DOWN_Excreditjinbi is the highest code
                                                                                                                                                                     // at 288. New kinds must get a number the reader
                                                                                                                                                                     // also maps.
-                                                                                                                                                                    if(a == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_Excreditjinbi)
-                                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)288, b);
+                                                                                                                                                                    if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_Excreditjinbi)
+                                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)288, dest);
                                                                                                                                                                     else
-                                                                                                                                                                      global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                                                                                                                                                                      global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                                                                                                                                                                   }
                                                                                                                                                                 }
                                                                                                                                                               }
