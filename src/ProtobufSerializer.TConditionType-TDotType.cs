@@ -21,172 +21,172 @@ namespace SolnoVia
 			// member placed in the middle still needs the next free number, 56, so that the
 			// numbers of the existing members do not shift.
 			case TConditionType.CT_SELECT_WARHORSE:
-				ProtoWriter.WriteInt32((int)0, dest);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TConditionType.CT_SELECT_INFANTRY:
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TConditionType.CT_SELECT_ARCHER:
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TConditionType.CT_SELECT_GROUND_RIFLEMAN:
-				ProtoWriter.WriteInt32((int)3, dest);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TConditionType.CT_SELECT_ARTILLERYMAN:
-				ProtoWriter.WriteInt32((int)4, dest);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TConditionType.CT_SELECT_GUARDING_WARHORSE:
-				ProtoWriter.WriteInt32((int)5, dest);
+				ProtoWriter.WriteInt32(5, dest);
 				break;
 			case TConditionType.CT_SELECT_CAVALRY:
-				ProtoWriter.WriteInt32((int)6, dest);
+				ProtoWriter.WriteInt32(6, dest);
 				break;
 			case TConditionType.CT_SELECT_TRANSPORT_WARHORSE:
-				ProtoWriter.WriteInt32((int)7, dest);
+				ProtoWriter.WriteInt32(7, dest);
 				break;
 			case TConditionType.CT_SELECT_FIREMAN:
-				ProtoWriter.WriteInt32((int)8, dest);
+				ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TConditionType.CT_SELECT_TREBUCHET:
-				ProtoWriter.WriteInt32((int)9, dest);
+				ProtoWriter.WriteInt32(9, dest);
 				break;
 			case TConditionType.CT_SELECT_SIEGE_RAM:
-				ProtoWriter.WriteInt32((int)10, dest);
+				ProtoWriter.WriteInt32(10, dest);
 				break;
 			case TConditionType.CT_SELECT_EMBER_CATAPULT:
-				ProtoWriter.WriteInt32((int)11, dest);
+				ProtoWriter.WriteInt32(11, dest);
 				break;
 			case TConditionType.CT_SELECT_LANCER:
-				ProtoWriter.WriteInt32((int)12, dest);
+				ProtoWriter.WriteInt32(12, dest);
 				break;
 			case TConditionType.CT_SELECT_HALBERD_SOLDIER:
-				ProtoWriter.WriteInt32((int)13, dest);
+				ProtoWriter.WriteInt32(13, dest);
 				break;
 			case TConditionType.CT_SELECT_SHIELD_BEARER:
-				ProtoWriter.WriteInt32((int)14, dest);
+				ProtoWriter.WriteInt32(14, dest);
 				break;
 			case TConditionType.CT_SELECT_GIANT_SLINGER:
-				ProtoWriter.WriteInt32((int)15, dest);
+				ProtoWriter.WriteInt32(15, dest);
 				break;
 			case TConditionType.CT_SELECT_SWORD_MAN:
-				ProtoWriter.WriteInt32((int)16, dest);
+				ProtoWriter.WriteInt32(16, dest);
 				break;
 			case TConditionType.CT_SELECT_HEAVY_RIFLEMAN:
-				ProtoWriter.WriteInt32((int)17, dest);
+				ProtoWriter.WriteInt32(17, dest);
 				break;
 			case TConditionType.CT_SELECT_SHADOW_WARRIOR:
-				ProtoWriter.WriteInt32((int)18, dest);
+				ProtoWriter.WriteInt32(18, dest);
 				break;
 			case TConditionType.CT_SELECT_FORCE_FIELD_SPEARMAN:
-				ProtoWriter.WriteInt32((int)19, dest);
+				ProtoWriter.WriteInt32(19, dest);
 				break;
 			case TConditionType.CT_SELECT_LOCUST:
-				ProtoWriter.WriteInt32((int)20, dest);
+				ProtoWriter.WriteInt32(20, dest);
 				break;
 			case TConditionType.CT_SELECT_ASSAULTER:
-				ProtoWriter.WriteInt32((int)21, dest);
+				ProtoWriter.WriteInt32(21, dest);
 				break;
 			case TConditionType.CT_SELECT_DEATH_ROW:
-				ProtoWriter.WriteInt32((int)22, dest);
+				ProtoWriter.WriteInt32(22, dest);
 				break;
 			case TConditionType.CT_SELECT_SUPER_CONDOR_KNIGHT:
-				ProtoWriter.WriteInt32((int)23, dest);
+				ProtoWriter.WriteInt32(23, dest);
 				break;
 			case TConditionType.CT_SELECT_SCOUT:
-				ProtoWriter.WriteInt32((int)24, dest);
+				ProtoWriter.WriteInt32(24, dest);
 				break;
 			case TConditionType.CT_SELECT_GATE_LEADER:
-				ProtoWriter.WriteInt32((int)25, dest);
+				ProtoWriter.WriteInt32(25, dest);
 				break;
 			case TConditionType.CT_SELECT_BATTLE_TRAP:
-				ProtoWriter.WriteInt32((int)26, dest);
+				ProtoWriter.WriteInt32(26, dest);
 				break;
 			case TConditionType.CT_SELECT_NUZHU_TROOP:
-				ProtoWriter.WriteInt32((int)27, dest);
+				ProtoWriter.WriteInt32(27, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_ASSASSIN:
-				ProtoWriter.WriteInt32((int)28, dest);
+				ProtoWriter.WriteInt32(28, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_CALVARY:
-				ProtoWriter.WriteInt32((int)29, dest);
+				ProtoWriter.WriteInt32(29, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_ARCHER:
-				ProtoWriter.WriteInt32((int)30, dest);
+				ProtoWriter.WriteInt32(30, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_GUARD:
-				ProtoWriter.WriteInt32((int)31, dest);
+				ProtoWriter.WriteInt32(31, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_WARRIOR:
-				ProtoWriter.WriteInt32((int)32, dest);
+				ProtoWriter.WriteInt32(32, dest);
 				break;
 			case TConditionType.CT_SELECT_DRAGON_ASSAULT_ARMY:
-				ProtoWriter.WriteInt32((int)33, dest);
+				ProtoWriter.WriteInt32(33, dest);
 				break;
 			case TConditionType.CT_SELECT_SECRET_SPY:
-				ProtoWriter.WriteInt32((int)34, dest);
+				ProtoWriter.WriteInt32(34, dest);
 				break;
 			case TConditionType.CT_SELECT_SOUVENIR_ASSASSIN:
-				ProtoWriter.WriteInt32((int)35, dest);
+				ProtoWriter.WriteInt32(35, dest);
 				break;
 			case TConditionType.CT_SELECT_TRIBUTARY_TEAM:
-				ProtoWriter.WriteInt32((int)36, dest);
+				ProtoWriter.WriteInt32(36, dest);
 				break;
 			case TConditionType.CT_SELECT_FRONT_DEFENSE_WALL:
-				ProtoWriter.WriteInt32((int)37, dest);
+				ProtoWriter.WriteInt32(37, dest);
 				break;
 			case TConditionType.CT_SELECT_CONVEX_TAOIST:
-				ProtoWriter.WriteInt32((int)38, dest);
+				ProtoWriter.WriteInt32(38, dest);
 				break;
 			case TConditionType.CT_SELECT_DETECTER_TAOIST:
-				ProtoWriter.WriteInt32((int)39, dest);
+				ProtoWriter.WriteInt32(39, dest);
 				break;
 			case TConditionType.CT_SELECT_GUARD_TAOIST:
-				ProtoWriter.WriteInt32((int)40, dest);
+				ProtoWriter.WriteInt32(40, dest);
 				break;
 			case TConditionType.CT_SELECT_NORENTA_TAOIST:
-				ProtoWriter.WriteInt32((int)41, dest);
+				ProtoWriter.WriteInt32(41, dest);
 				break;
 			case TConditionType.CT_SELECT_SKY_ATTACK_TAOIST:
-				ProtoWriter.WriteInt32((int)42, dest);
+				ProtoWriter.WriteInt32(42, dest);
 				break;
 			case TConditionType.CT_SELECT_MOUNTED_ASSAULT_GUN:
-				ProtoWriter.WriteInt32((int)43, dest);
+				ProtoWriter.WriteInt32(43, dest);
 				break;
 			case TConditionType.CT_SELECT_GUERRILLA_FIGHTER:
-				ProtoWriter.WriteInt32((int)44, dest);
+				ProtoWriter.WriteInt32(44, dest);
 				break;
 			case TConditionType.CT_SELECT_VOLUNTEER:
-				ProtoWriter.WriteInt32((int)45, dest);
+				ProtoWriter.WriteInt32(45, dest);
 				break;
 			case TConditionType.CT_SELECT_WAR_TIGER:
-				ProtoWriter.WriteInt32((int)46, dest);
+				ProtoWriter.WriteInt32(46, dest);
 				break;
 			case TConditionType.CT_SELECT_CAPTURE:
-				ProtoWriter.WriteInt32((int)47, dest);
+				ProtoWriter.WriteInt32(47, dest);
 				break;
 			case TConditionType.CT_SELECT_TOTAL_ATTACK:
-				ProtoWriter.WriteInt32((int)48, dest);
+				ProtoWriter.WriteInt32(48, dest);
 				break;
 			case TConditionType.CT_SELECT_VIRTUAL_ASSAULT:
-				ProtoWriter.WriteInt32((int)49, dest);
+				ProtoWriter.WriteInt32(49, dest);
 				break;
 			case TConditionType.CT_SELECT_DIVINE_ARCHER:
-				ProtoWriter.WriteInt32((int)50, dest);
+				ProtoWriter.WriteInt32(50, dest);
 				break;
 			case TConditionType.CT_SELECT_DART_LAUNCHER:
-				ProtoWriter.WriteInt32((int)51, dest);
+				ProtoWriter.WriteInt32(51, dest);
 				break;
 			case TConditionType.CT_SELECT_HARVESTER:
-				ProtoWriter.WriteInt32((int)52, dest);
+				ProtoWriter.WriteInt32(52, dest);
 				break;
 			case TConditionType.CT_SELECT_IRONMAN_TEAM:
-				ProtoWriter.WriteInt32((int)53, dest);
+				ProtoWriter.WriteInt32(53, dest);
 				break;
 			case TConditionType.CT_SELECT_ENGINEERING_TEAM:
-				ProtoWriter.WriteInt32((int)54, dest);
+				ProtoWriter.WriteInt32(54, dest);
 				break;
 			case TConditionType.CT_SELECT_SHELTER:
-				ProtoWriter.WriteInt32((int)55, dest);
+				ProtoWriter.WriteInt32(55, dest);
 				break;
 			default:
 				// The header is already in dest when this throws. After the exception the writer
@@ -286,13 +286,13 @@ namespace SolnoVia
 			// first, then 0, 1 or 2, and any other member throws after the header is already in
 			// dest.
 			case TCostType.CT_BULLION:
-				ProtoWriter.WriteInt32((int)0, dest);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TCostType.CT_EXPLOIT:
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TCostType.CT_BUILD_DEGREE:
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, obj);
@@ -326,19 +326,19 @@ namespace SolnoVia
 			{
 			// D_UP is 0, so an up direction is written as 08 00.
 			case TDirection.D_UP:
-				ProtoWriter.WriteInt32((int)0, dest);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TDirection.D_LEFT:
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TDirection.D_RIGHT:
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TDirection.D_MIDDLE:
-				ProtoWriter.WriteInt32((int)3, dest);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TDirection.D_DOWN:
-				ProtoWriter.WriteInt32((int)4, dest);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, obj);
@@ -374,287 +374,287 @@ namespace SolnoVia
 			// DT_CASTLE is 0, and it is still written explicitly as 08 00 rather than being left
 			// out.
 			case TDotType.DT_CASTLE:
-				ProtoWriter.WriteInt32((int)0, dest);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case TDotType.DT_BARRACK_GROUNDTANK:
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case TDotType.DT_BARRACK_CAVALRYMAN:
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case TDotType.DT_BARRACK_ARCHER:
-				ProtoWriter.WriteInt32((int)3, dest);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case TDotType.DT_BARRACK_SENTRYMAN:
-				ProtoWriter.WriteInt32((int)4, dest);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			case TDotType.DT_BARRACK_ARTILLERIST:
-				ProtoWriter.WriteInt32((int)5, dest);
+				ProtoWriter.WriteInt32(5, dest);
 				break;
 			case TDotType.DT_BARRACK_TRANSPORT:
-				ProtoWriter.WriteInt32((int)6, dest);
+				ProtoWriter.WriteInt32(6, dest);
 				break;
 			case TDotType.DT_BARRACK_COMMANDO:
-				ProtoWriter.WriteInt32((int)7, dest);
+				ProtoWriter.WriteInt32(7, dest);
 				break;
 			case TDotType.DT_CAMP:
-				ProtoWriter.WriteInt32((int)8, dest);
+				ProtoWriter.WriteInt32(8, dest);
 				break;
 			case TDotType.DT_ARMY_MARCHING:
-				ProtoWriter.WriteInt32((int)9, dest);
+				ProtoWriter.WriteInt32(9, dest);
 				break;
 			case TDotType.DT_ARMY_MARCH_TO_LAND:
-				ProtoWriter.WriteInt32((int)10, dest);
+				ProtoWriter.WriteInt32(10, dest);
 				break;
 			case TDotType.DT_ARMY_WAITING:
-				ProtoWriter.WriteInt32((int)11, dest);
+				ProtoWriter.WriteInt32(11, dest);
 				break;
 			case TDotType.DT_ARMY_BATTLE:
-				ProtoWriter.WriteInt32((int)12, dest);
+				ProtoWriter.WriteInt32(12, dest);
 				break;
 			case TDotType.DT_SMELTER:
-				ProtoWriter.WriteInt32((int)13, dest);
+				ProtoWriter.WriteInt32(13, dest);
 				break;
 			case TDotType.DT_WORKSHOP:
-				ProtoWriter.WriteInt32((int)14, dest);
+				ProtoWriter.WriteInt32(14, dest);
 				break;
 			case TDotType.DT_BUILDING_INFO:
-				ProtoWriter.WriteInt32((int)15, dest);
+				ProtoWriter.WriteInt32(15, dest);
 				break;
 			case TDotType.DT_WEALTH:
-				ProtoWriter.WriteInt32((int)16, dest);
+				ProtoWriter.WriteInt32(16, dest);
 				break;
 			case TDotType.DT_PACK_ALL:
-				ProtoWriter.WriteInt32((int)17, dest);
+				ProtoWriter.WriteInt32(17, dest);
 				break;
 			case TDotType.DT_OPEN_NEW_PRODUCTION:
-				ProtoWriter.WriteInt32((int)18, dest);
+				ProtoWriter.WriteInt32(18, dest);
 				break;
 			case TDotType.DT_RADAR:
-				ProtoWriter.WriteInt32((int)19, dest);
+				ProtoWriter.WriteInt32(19, dest);
 				break;
 			case TDotType.DT_GUARD_TOWER:
-				ProtoWriter.WriteInt32((int)20, dest);
+				ProtoWriter.WriteInt32(20, dest);
 				break;
 			case TDotType.DT_ARROW:
-				ProtoWriter.WriteInt32((int)21, dest);
+				ProtoWriter.WriteInt32(21, dest);
 				break;
 			case TDotType.DT_CANNON:
-				ProtoWriter.WriteInt32((int)22, dest);
+				ProtoWriter.WriteInt32(22, dest);
 				break;
 			case TDotType.DT_FORBIDDEN_CITY:
-				ProtoWriter.WriteInt32((int)23, dest);
+				ProtoWriter.WriteInt32(23, dest);
 				break;
 			case TDotType.DT_EMBASSY:
-				ProtoWriter.WriteInt32((int)24, dest);
+				ProtoWriter.WriteInt32(24, dest);
 				break;
 			case TDotType.DT_RESOURCE_1:
-				ProtoWriter.WriteInt32((int)25, dest);
+				ProtoWriter.WriteInt32(25, dest);
 				break;
 			case TDotType.DT_RESOURCE_2:
-				ProtoWriter.WriteInt32((int)26, dest);
+				ProtoWriter.WriteInt32(26, dest);
 				break;
 			case TDotType.DT_RESOURCE_3:
-				ProtoWriter.WriteInt32((int)27, dest);
+				ProtoWriter.WriteInt32(27, dest);
 				break;
 			case TDotType.DT_RESOURCE_NATURE:
-				ProtoWriter.WriteInt32((int)28, dest);
+				ProtoWriter.WriteInt32(28, dest);
 				break;
 			case TDotType.DT_RESOURCE_MECHANISM:
-				ProtoWriter.WriteInt32((int)29, dest);
+				ProtoWriter.WriteInt32(29, dest);
 				break;
 			case TDotType.DT_GATE:
-				ProtoWriter.WriteInt32((int)30, dest);
+				ProtoWriter.WriteInt32(30, dest);
 				break;
 			case TDotType.DT_CITYWALL:
-				ProtoWriter.WriteInt32((int)31, dest);
+				ProtoWriter.WriteInt32(31, dest);
 				break;
 			case TDotType.DT_GUARD:
-				ProtoWriter.WriteInt32((int)32, dest);
+				ProtoWriter.WriteInt32(32, dest);
 				break;
 			case TDotType.DT_NORMAL:
-				ProtoWriter.WriteInt32((int)33, dest);
+				ProtoWriter.WriteInt32(33, dest);
 				break;
 			case TDotType.DT_START_POINT:
-				ProtoWriter.WriteInt32((int)34, dest);
+				ProtoWriter.WriteInt32(34, dest);
 				break;
 			case TDotType.DT_BIG_START_POINT:
-				ProtoWriter.WriteInt32((int)35, dest);
+				ProtoWriter.WriteInt32(35, dest);
 				break;
 			case TDotType.DT_BLANK:
-				ProtoWriter.WriteInt32((int)36, dest);
+				ProtoWriter.WriteInt32(36, dest);
 				break;
 			case TDotType.DT_RUIN:
-				ProtoWriter.WriteInt32((int)37, dest);
+				ProtoWriter.WriteInt32(37, dest);
 				break;
 			case TDotType.DT_HERO_DUNGEON:
-				ProtoWriter.WriteInt32((int)38, dest);
+				ProtoWriter.WriteInt32(38, dest);
 				break;
 			case TDotType.DT_NEW_WILD:
-				ProtoWriter.WriteInt32((int)39, dest);
+				ProtoWriter.WriteInt32(39, dest);
 				break;
 			case TDotType.DT_NEW_SIEGEWARFARE_BUILDING:
-				ProtoWriter.WriteInt32((int)40, dest);
+				ProtoWriter.WriteInt32(40, dest);
 				break;
 			case TDotType.DT_SIEGEWARFARE_INFO:
-				ProtoWriter.WriteInt32((int)41, dest);
+				ProtoWriter.WriteInt32(41, dest);
 				break;
 			case TDotType.DT_RANGE:
-				ProtoWriter.WriteInt32((int)42, dest);
+				ProtoWriter.WriteInt32(42, dest);
 				break;
 			case TDotType.DT_BARRACK_UPGRADE:
-				ProtoWriter.WriteInt32((int)43, dest);
+				ProtoWriter.WriteInt32(43, dest);
 				break;
 			case TDotType.DT_BARRACK_ADVANCE:
-				ProtoWriter.WriteInt32((int)44, dest);
+				ProtoWriter.WriteInt32(44, dest);
 				break;
 			case TDotType.DT_CAPSULETOWER:
-				ProtoWriter.WriteInt32((int)45, dest);
+				ProtoWriter.WriteInt32(45, dest);
 				break;
 			case TDotType.DT_ALDER:
-				ProtoWriter.WriteInt32((int)46, dest);
+				ProtoWriter.WriteInt32(46, dest);
 				break;
 			case TDotType.DT_MERCENARY:
-				ProtoWriter.WriteInt32((int)47, dest);
+				ProtoWriter.WriteInt32(47, dest);
 				break;
 			case TDotType.DT_JOIN_COUNTRY:
-				ProtoWriter.WriteInt32((int)48, dest);
+				ProtoWriter.WriteInt32(48, dest);
 				break;
 			case TDotType.DT_NEWPLAYER_RES:
-				ProtoWriter.WriteInt32((int)49, dest);
+				ProtoWriter.WriteInt32(49, dest);
 				break;
 			case TDotType.DT_NEWPLAYER_MONSTER:
-				ProtoWriter.WriteInt32((int)50, dest);
+				ProtoWriter.WriteInt32(50, dest);
 				break;
 			case TDotType.DT_MARK_RANKINGINFO:
-				ProtoWriter.WriteInt32((int)51, dest);
+				ProtoWriter.WriteInt32(51, dest);
 				break;
 			case TDotType.DT_MARK:
-				ProtoWriter.WriteInt32((int)52, dest);
+				ProtoWriter.WriteInt32(52, dest);
 				break;
 			case TDotType.DT_QUERY_MONSTER:
-				ProtoWriter.WriteInt32((int)53, dest);
+				ProtoWriter.WriteInt32(53, dest);
 				break;
 			case TDotType.DT_OPEN_TERRACE:
-				ProtoWriter.WriteInt32((int)54, dest);
+				ProtoWriter.WriteInt32(54, dest);
 				break;
 			case TDotType.DT_CONTINENT_REMOVAL:
-				ProtoWriter.WriteInt32((int)55, dest);
+				ProtoWriter.WriteInt32(55, dest);
 				break;
 			case TDotType.DT_CAMPAIGN:
-				ProtoWriter.WriteInt32((int)56, dest);
+				ProtoWriter.WriteInt32(56, dest);
 				break;
 			case TDotType.DT_CARD_PACK:
-				ProtoWriter.WriteInt32((int)57, dest);
+				ProtoWriter.WriteInt32(57, dest);
 				break;
 			case TDotType.DT_PANDORA:
-				ProtoWriter.WriteInt32((int)58, dest);
+				ProtoWriter.WriteInt32(58, dest);
 				break;
 			case TDotType.DT_HUNTING_DUNGEON:
-				ProtoWriter.WriteInt32((int)59, dest);
+				ProtoWriter.WriteInt32(59, dest);
 				break;
 			case TDotType.DT_VETCH_FIELD:
-				ProtoWriter.WriteInt32((int)60, dest);
+				ProtoWriter.WriteInt32(60, dest);
 				break;
 			case TDotType.DT_DIGGER_PATRICIAN:
-				ProtoWriter.WriteInt32((int)61, dest);
+				ProtoWriter.WriteInt32(61, dest);
 				break;
 			case TDotType.DT_RESOURCE_BACHELOR:
-				ProtoWriter.WriteInt32((int)62, dest);
+				ProtoWriter.WriteInt32(62, dest);
 				break;
 			case TDotType.DT_PVE_TEAM:
-				ProtoWriter.WriteInt32((int)63, dest);
+				ProtoWriter.WriteInt32(63, dest);
 				break;
 			case TDotType.DT_HOARDING_RETINUE:
-				ProtoWriter.WriteInt32((int)64, dest);
+				ProtoWriter.WriteInt32(64, dest);
 				break;
 			case TDotType.DT_OPEN_GIFT_REBATE:
-				ProtoWriter.WriteInt32((int)65, dest);
+				ProtoWriter.WriteInt32(65, dest);
 				break;
 			case TDotType.DT_NEW_TEMPLE:
-				ProtoWriter.WriteInt32((int)66, dest);
+				ProtoWriter.WriteInt32(66, dest);
 				break;
 			case TDotType.DT_EVIL_COOP_TEAM:
-				ProtoWriter.WriteInt32((int)67, dest);
+				ProtoWriter.WriteInt32(67, dest);
 				break;
 			case TDotType.DT_GIFT_BOX:
-				ProtoWriter.WriteInt32((int)68, dest);
+				ProtoWriter.WriteInt32(68, dest);
 				break;
 			case TDotType.DT_MINING_CAMP:
-				ProtoWriter.WriteInt32((int)69, dest);
+				ProtoWriter.WriteInt32(69, dest);
 				break;
 			case TDotType.DT_DETECTIVE_DUNGEON:
-				ProtoWriter.WriteInt32((int)70, dest);
+				ProtoWriter.WriteInt32(70, dest);
 				break;
 			case TDotType.DT_OPEN_UPDATE_PACKAGE:
-				ProtoWriter.WriteInt32((int)71, dest);
+				ProtoWriter.WriteInt32(71, dest);
 				break;
 			case TDotType.DT_OPEN_PARTNER_ACTIVITY:
-				ProtoWriter.WriteInt32((int)72, dest);
+				ProtoWriter.WriteInt32(72, dest);
 				break;
 			case TDotType.DT_PARTNER_FINAL_BOSS:
-				ProtoWriter.WriteInt32((int)73, dest);
+				ProtoWriter.WriteInt32(73, dest);
 				break;
 			case TDotType.DT_OPEN_GROW_UP_PACKAGE:
-				ProtoWriter.WriteInt32((int)74, dest);
+				ProtoWriter.WriteInt32(74, dest);
 				break;
 			case TDotType.DT_OPEN_SEVEN_ACTIVITY:
-				ProtoWriter.WriteInt32((int)75, dest);
+				ProtoWriter.WriteInt32(75, dest);
 				break;
 			case TDotType.DT_OPEN_FIREWORKS_BARREL:
-				ProtoWriter.WriteInt32((int)76, dest);
+				ProtoWriter.WriteInt32(76, dest);
 				break;
 			case TDotType.DT_UNION_SIEGE_BUILDING:
-				ProtoWriter.WriteInt32((int)77, dest);
+				ProtoWriter.WriteInt32(77, dest);
 				break;
 			// The numbers jump here from 77 to 100, and below they jump again to 200, 300 and 350,
 			// so the set has gaps. A new member needs a number that no other member here uses. The
 			// decoding side must map that same number back, or a round trip throws.
 			case TDotType.DT_UNION_DTYPE_BEGIN:
-				ProtoWriter.WriteInt32((int)100, dest);
+				ProtoWriter.WriteInt32(100, dest);
 				break;
 			case TDotType.DT_MERCENARY_EMPLOY_TIMES:
 				// This is the first number after the jump to 100. The numbers stay consecutive up
 				// to 106 before the next jump to 200.
-				ProtoWriter.WriteInt32((int)101, dest);
+				ProtoWriter.WriteInt32(101, dest);
 				break;
 			case TDotType.DT_DARK_NIGHT_TOKEN:
-				ProtoWriter.WriteInt32((int)102, dest);
+				ProtoWriter.WriteInt32(102, dest);
 				break;
 			case TDotType.DT_TOPFANS:
-				ProtoWriter.WriteInt32((int)103, dest);
+				ProtoWriter.WriteInt32(103, dest);
 				break;
 			case TDotType.DT_SEVEN_CHALLENGE_RANK:
-				ProtoWriter.WriteInt32((int)104, dest);
+				ProtoWriter.WriteInt32(104, dest);
 				break;
 			case TDotType.DT_STAR_MINE:
-				ProtoWriter.WriteInt32((int)105, dest);
+				ProtoWriter.WriteInt32(105, dest);
 				break;
 			case TDotType.DT_BLACK_MARKET:
-				ProtoWriter.WriteInt32((int)106, dest);
+				ProtoWriter.WriteInt32(106, dest);
 				break;
 			// From this case on the values are 128 or more, so each one takes two varint bytes
 			// after the header byte 08. For example, 200 is written as C8 01, 300 as AC 02 and 350
 			// as DE 02.
 			case TDotType.DT_LEADER_SHIP:
-				ProtoWriter.WriteInt32((int)200, dest);
+				ProtoWriter.WriteInt32(200, dest);
 				break;
 			case TDotType.DT_SIEGEWARFARE_SELF:
-				ProtoWriter.WriteInt32((int)201, dest);
+				ProtoWriter.WriteInt32(201, dest);
 				break;
 			case TDotType.DT_SIEGEWARFARE_OTHER:
-				ProtoWriter.WriteInt32((int)202, dest);
+				ProtoWriter.WriteInt32(202, dest);
 				break;
 			case TDotType.DT_WORKER_RETURN:
 				// This block starts at 300 and holds only 300 and 301. The next and last number is
 				// 350.
-				ProtoWriter.WriteInt32((int)300, dest);
+				ProtoWriter.WriteInt32(300, dest);
 				break;
 			case TDotType.DT_WORKER_COLLECT:
-				ProtoWriter.WriteInt32((int)301, dest);
+				ProtoWriter.WriteInt32(301, dest);
 				break;
 			case TDotType.DT_STOLEN_RESOURCE_TROOP:
-				ProtoWriter.WriteInt32((int)350, dest);
+				ProtoWriter.WriteInt32(350, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, obj);

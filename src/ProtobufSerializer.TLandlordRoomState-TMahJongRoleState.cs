@@ -25,43 +25,43 @@ namespace SolnoVia
 			// enum members can change without changing what goes on the wire.
 			if(value == global::TLandlordRoomState.STATE_WAIT_READY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_WAIT_ROB_FARM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_WAIT_SHOW_CARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_SELL_CARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_WAIT_NEXT_FIGHT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_GAME_OVER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_INIT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
 			else if(value == global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
 			else
 			{
@@ -84,16 +84,16 @@ namespace SolnoVia
 			// A negative or out-of-range number reads as an Int32 and then falls through to the
 			// throw.
 			int num = source.ReadInt32();
-			if (num == (int) 0) { result = global::TLandlordRoomState.STATE_WAIT_READY; } 
-			else if (num == (int) 1) { result = global::TLandlordRoomState.STATE_WAIT_ROB_FARM; } 
-			else if (num == (int) 2) { result = global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE; } 
-			else if (num == (int) 3) { result = global::TLandlordRoomState.STATE_WAIT_SHOW_CARD; } 
-			else if (num == (int) 4) { result = global::TLandlordRoomState.STATE_SELL_CARD; } 
-			else if (num == (int) 5) { result = global::TLandlordRoomState.STATE_WAIT_NEXT_FIGHT; } 
-			else if (num == (int) 6) { result = global::TLandlordRoomState.STATE_GAME_OVER; } 
-			else if (num == (int) 7) { result = global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT; } 
-			else if (num == (int) 8) { result = global::TLandlordRoomState.STATE_INIT; } 
-			else if (num == (int) 9) { result = global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE; } 
+			if (num == 0) { result = global::TLandlordRoomState.STATE_WAIT_READY; } 
+			else if (num == 1) { result = global::TLandlordRoomState.STATE_WAIT_ROB_FARM; } 
+			else if (num == 2) { result = global::TLandlordRoomState.STATE_WAIT_DOUBLE_SCORE; } 
+			else if (num == 3) { result = global::TLandlordRoomState.STATE_WAIT_SHOW_CARD; } 
+			else if (num == 4) { result = global::TLandlordRoomState.STATE_SELL_CARD; } 
+			else if (num == 5) { result = global::TLandlordRoomState.STATE_WAIT_NEXT_FIGHT; } 
+			else if (num == 6) { result = global::TLandlordRoomState.STATE_GAME_OVER; } 
+			else if (num == 7) { result = global::TLandlordRoomState.STATE_AUTO_NEXT_FIGHT; } 
+			else if (num == 8) { result = global::TLandlordRoomState.STATE_INIT; } 
+			else if (num == 9) { result = global::TLandlordRoomState.STATE_ADD_DOUBLE_SCORE; } 
 			else { source.ThrowEnumException(typeof(global::TLandlordRoomState), num); }
 			return result;
 		}
@@ -110,75 +110,75 @@ namespace SolnoVia
 			// EMJA_NULL is sent as 0 and is the only non-power-of-two value accepted.
 			if(value == global::TMahJongASK.EMJA_NULL)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_PONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_EXPOSED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_EXPOSED_LATER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_CONCEALED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_CHOW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_WIN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEAND)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4096, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8192, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEARB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16384, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32768, dest);
 			}
 			else if(value == global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(65536, dest);
 			}
 			else
 			{
@@ -196,24 +196,24 @@ namespace SolnoVia
 		{
 			global::TMahJongASK result = default(global::TMahJongASK);
 			int num = source.ReadInt32();
-			if (num == (int) 0) { result = global::TMahJongASK.EMJA_NULL; } 
-			else if (num == (int) 1) { result = global::TMahJongASK.EMJA_PONG; } 
-			else if (num == (int) 2) { result = global::TMahJongASK.EMJA_KONG_EXPOSED; } 
-			else if (num == (int) 4) { result = global::TMahJongASK.EMJA_KONG_EXPOSED_LATER; } 
-			else if (num == (int) 8) { result = global::TMahJongASK.EMJA_KONG_CONCEALED; } 
-			else if (num == (int) 16) { result = global::TMahJongASK.EMJA_CHOW; } 
-			else if (num == (int) 32) { result = global::TMahJongASK.EMJA_WIN; } 
-			else if (num == (int) 64) { result = global::TMahJongASK.EMJA_KONG_COUNT; } 
-			else if (num == (int) 128) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEAN; } 
-			else if (num == (int) 256) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARD; } 
-			else if (num == (int) 512) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEAND; } 
-			else if (num == (int) 1024) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARDW; } 
-			else if (num == (int) 2048) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANW; } 
-			else if (num == (int) 4096) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARDWB; } 
-			else if (num == (int) 8192) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANWB; } 
-			else if (num == (int) 16384) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARB; } 
-			else if (num == (int) 32768) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANB; } 
-			else if (num == (int) 65536) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB; } 
+			if (num == 0) { result = global::TMahJongASK.EMJA_NULL; } 
+			else if (num == 1) { result = global::TMahJongASK.EMJA_PONG; } 
+			else if (num == 2) { result = global::TMahJongASK.EMJA_KONG_EXPOSED; } 
+			else if (num == 4) { result = global::TMahJongASK.EMJA_KONG_EXPOSED_LATER; } 
+			else if (num == 8) { result = global::TMahJongASK.EMJA_KONG_CONCEALED; } 
+			else if (num == 16) { result = global::TMahJongASK.EMJA_CHOW; } 
+			else if (num == 32) { result = global::TMahJongASK.EMJA_WIN; } 
+			else if (num == 64) { result = global::TMahJongASK.EMJA_KONG_COUNT; } 
+			else if (num == 128) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEAN; } 
+			else if (num == 256) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARD; } 
+			else if (num == 512) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEAND; } 
+			else if (num == 1024) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARDW; } 
+			else if (num == 2048) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANW; } 
+			else if (num == 4096) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARDWB; } 
+			else if (num == 8192) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANWB; } 
+			else if (num == 16384) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEARB; } 
+			else if (num == 32768) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANB; } 
+			else if (num == 65536) { result = global::TMahJongASK.EMJA_KONG_COUNT_CLEANDWB; } 
 			else { source.ThrowEnumException(typeof(global::TMahJongASK), num); }
 			return result;
 		}
@@ -228,119 +228,119 @@ namespace SolnoVia
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if(value == global::TMahJongCHR.EMJC_NULL)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_DUIDAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_ZIMO)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_PENGPENGHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_GANGKAI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGGANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_GANGSHANGKAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_HAIDI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_MIN_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_AN_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_DUO_KONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_PENG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_TIANHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_DIHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4096, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_JIUYAOJIU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8192, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_YITIAOLONG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16384, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_TIANTING)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32768, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_QINGYISE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(65536, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_GOUGOUHU)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(131072, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_QIDUI)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(262144, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_DIANPAO)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(524288, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGOUZHANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1048576, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_BIANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2097152, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_KANGGANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4194304, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_KAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8388608, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_ZHUANGKAIHUA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16777216, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16777216, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 33554432, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(33554432, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 67108864, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(67108864, dest);
 			}
 			else if(value == global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 134217728, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(134217728, dest);
 			}
 			else
 			{
@@ -356,35 +356,35 @@ namespace SolnoVia
 		{
 			global::TMahJongCHR result = default(global::TMahJongCHR);
 			int num = source.ReadInt32();
-			if (num == (int) 0) { result = global::TMahJongCHR.EMJC_NULL; } 
-			else if (num == (int) 1) { result = global::TMahJongCHR.EMJC_CHAR_DUIDAN; } 
-			else if (num == (int) 2) { result = global::TMahJongCHR.EMJC_CHAR_ZIMO; } 
-			else if (num == (int) 4) { result = global::TMahJongCHR.EMJC_CHAR_PENGPENGHU; } 
-			else if (num == (int) 8) { result = global::TMahJongCHR.EMJC_CHAR_GANGKAI; } 
-			else if (num == (int) 16) { result = global::TMahJongCHR.EMJC_CHAR_QIANGGANG; } 
-			else if (num == (int) 32) { result = global::TMahJongCHR.EMJC_CHAR_GANGSHANGKAIHUA; } 
-			else if (num == (int) 64) { result = global::TMahJongCHR.EMJC_CHAR_HAIDI; } 
-			else if (num == (int) 128) { result = global::TMahJongCHR.EMJC_CHAR_MIN_KONG; } 
-			else if (num == (int) 256) { result = global::TMahJongCHR.EMJC_CHAR_AN_KONG; } 
-			else if (num == (int) 512) { result = global::TMahJongCHR.EMJC_CHAR_DUO_KONG; } 
-			else if (num == (int) 1024) { result = global::TMahJongCHR.EMJC_CHAR_PENG; } 
-			else if (num == (int) 2048) { result = global::TMahJongCHR.EMJC_CHAR_TIANHU; } 
-			else if (num == (int) 4096) { result = global::TMahJongCHR.EMJC_CHAR_DIHU; } 
-			else if (num == (int) 8192) { result = global::TMahJongCHR.EMJC_CHAR_JIUYAOJIU; } 
-			else if (num == (int) 16384) { result = global::TMahJongCHR.EMJC_CHAR_YITIAOLONG; } 
-			else if (num == (int) 32768) { result = global::TMahJongCHR.EMJC_CHAR_TIANTING; } 
-			else if (num == (int) 65536) { result = global::TMahJongCHR.EMJC_CHAR_QINGYISE; } 
-			else if (num == (int) 131072) { result = global::TMahJongCHR.EMJC_CHAR_GOUGOUHU; } 
-			else if (num == (int) 262144) { result = global::TMahJongCHR.EMJC_CHAR_QIDUI; } 
-			else if (num == (int) 524288) { result = global::TMahJongCHR.EMJC_CHAR_DIANPAO; } 
-			else if (num == (int) 1048576) { result = global::TMahJongCHR.EMJC_CHAR_QIANGOUZHANG; } 
-			else if (num == (int) 2097152) { result = global::TMahJongCHR.EMJC_CHAR_BIANG; } 
-			else if (num == (int) 4194304) { result = global::TMahJongCHR.EMJC_CHAR_KANGGANG; } 
-			else if (num == (int) 8388608) { result = global::TMahJongCHR.EMJC_CHAR_KAIHUA; } 
-			else if (num == (int) 16777216) { result = global::TMahJongCHR.EMJC_CHAR_ZHUANGKAIHUA; } 
-			else if (num == (int) 33554432) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG; } 
-			else if (num == (int) 67108864) { result = global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG; } 
-			else if (num == (int) 134217728) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG; } 
+			if (num == 0) { result = global::TMahJongCHR.EMJC_NULL; } 
+			else if (num == 1) { result = global::TMahJongCHR.EMJC_CHAR_DUIDAN; } 
+			else if (num == 2) { result = global::TMahJongCHR.EMJC_CHAR_ZIMO; } 
+			else if (num == 4) { result = global::TMahJongCHR.EMJC_CHAR_PENGPENGHU; } 
+			else if (num == 8) { result = global::TMahJongCHR.EMJC_CHAR_GANGKAI; } 
+			else if (num == 16) { result = global::TMahJongCHR.EMJC_CHAR_QIANGGANG; } 
+			else if (num == 32) { result = global::TMahJongCHR.EMJC_CHAR_GANGSHANGKAIHUA; } 
+			else if (num == 64) { result = global::TMahJongCHR.EMJC_CHAR_HAIDI; } 
+			else if (num == 128) { result = global::TMahJongCHR.EMJC_CHAR_MIN_KONG; } 
+			else if (num == 256) { result = global::TMahJongCHR.EMJC_CHAR_AN_KONG; } 
+			else if (num == 512) { result = global::TMahJongCHR.EMJC_CHAR_DUO_KONG; } 
+			else if (num == 1024) { result = global::TMahJongCHR.EMJC_CHAR_PENG; } 
+			else if (num == 2048) { result = global::TMahJongCHR.EMJC_CHAR_TIANHU; } 
+			else if (num == 4096) { result = global::TMahJongCHR.EMJC_CHAR_DIHU; } 
+			else if (num == 8192) { result = global::TMahJongCHR.EMJC_CHAR_JIUYAOJIU; } 
+			else if (num == 16384) { result = global::TMahJongCHR.EMJC_CHAR_YITIAOLONG; } 
+			else if (num == 32768) { result = global::TMahJongCHR.EMJC_CHAR_TIANTING; } 
+			else if (num == 65536) { result = global::TMahJongCHR.EMJC_CHAR_QINGYISE; } 
+			else if (num == 131072) { result = global::TMahJongCHR.EMJC_CHAR_GOUGOUHU; } 
+			else if (num == 262144) { result = global::TMahJongCHR.EMJC_CHAR_QIDUI; } 
+			else if (num == 524288) { result = global::TMahJongCHR.EMJC_CHAR_DIANPAO; } 
+			else if (num == 1048576) { result = global::TMahJongCHR.EMJC_CHAR_QIANGOUZHANG; } 
+			else if (num == 2097152) { result = global::TMahJongCHR.EMJC_CHAR_BIANG; } 
+			else if (num == 4194304) { result = global::TMahJongCHR.EMJC_CHAR_KANGGANG; } 
+			else if (num == 8388608) { result = global::TMahJongCHR.EMJC_CHAR_KAIHUA; } 
+			else if (num == 16777216) { result = global::TMahJongCHR.EMJC_CHAR_ZHUANGKAIHUA; } 
+			else if (num == 33554432) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANG; } 
+			else if (num == 67108864) { result = global::TMahJongCHR.EMJC_CHAR_QIANGSOUKANGKANG; } 
+			else if (num == 134217728) { result = global::TMahJongCHR.EMJC_CHAR_SOUKANGKANGZHUANG; } 
 			else { source.ThrowEnumException(typeof(global::TMahJongCHR), num); }
 			return result;
 		}
@@ -398,63 +398,63 @@ namespace SolnoVia
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if(value == global::TMahJonGCmdRecord.EMJGCC_REGISTER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_SYS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_IJOIN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_NOTICE_RUNTIME)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_IREADY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_START)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_ODDS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_ASK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_ICAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_ACTION)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_CHR)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_REQ_CHR_EXPOSED_NUM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_B_DREAD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			}
 			else if(value == global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			}
 			else
 			{
@@ -471,21 +471,21 @@ namespace SolnoVia
 		{
 			global::TMahJonGCmdRecord result = default(global::TMahJonGCmdRecord);
 			int num = source.ReadInt32();
-			if (num == (int) 0) { result = global::TMahJonGCmdRecord.EMJGCC_REGISTER; } 
-			else if (num == (int) 1) { result = global::TMahJonGCmdRecord.EMJGCC_G_SYS; } 
-			else if (num == (int) 2) { result = global::TMahJonGCmdRecord.EMJGCC_B_IJOIN; } 
-			else if (num == (int) 3) { result = global::TMahJonGCmdRecord.EMJGCC_G_NOTICE_RUNTIME; } 
-			else if (num == (int) 4) { result = global::TMahJonGCmdRecord.EMJGCC_B_IREADY; } 
-			else if (num == (int) 5) { result = global::TMahJonGCmdRecord.EMJGCC_G_START; } 
-			else if (num == (int) 6) { result = global::TMahJonGCmdRecord.EMJGCC_B_ODDS; } 
-			else if (num == (int) 7) { result = global::TMahJonGCmdRecord.EMJGCC_G_ASK; } 
-			else if (num == (int) 8) { result = global::TMahJonGCmdRecord.EMJGCC_B_ICAN; } 
-			else if (num == (int) 9) { result = global::TMahJonGCmdRecord.EMJGCC_G_ACTION; } 
-			else if (num == (int) 10) { result = global::TMahJonGCmdRecord.EMJGCC_G_CHR; } 
-			else if (num == (int) 11) { result = global::TMahJonGCmdRecord.EMJGCC_B_REQ_CHR_EXPOSED_NUM; } 
-			else if (num == (int) 12) { result = global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN; } 
-			else if (num == (int) 13) { result = global::TMahJonGCmdRecord.EMJGCC_B_DREAD; } 
-			else if (num == (int) 14) { result = global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED; } 
+			if (num == 0) { result = global::TMahJonGCmdRecord.EMJGCC_REGISTER; } 
+			else if (num == 1) { result = global::TMahJonGCmdRecord.EMJGCC_G_SYS; } 
+			else if (num == 2) { result = global::TMahJonGCmdRecord.EMJGCC_B_IJOIN; } 
+			else if (num == 3) { result = global::TMahJonGCmdRecord.EMJGCC_G_NOTICE_RUNTIME; } 
+			else if (num == 4) { result = global::TMahJonGCmdRecord.EMJGCC_B_IREADY; } 
+			else if (num == 5) { result = global::TMahJonGCmdRecord.EMJGCC_G_START; } 
+			else if (num == 6) { result = global::TMahJonGCmdRecord.EMJGCC_B_ODDS; } 
+			else if (num == 7) { result = global::TMahJonGCmdRecord.EMJGCC_G_ASK; } 
+			else if (num == 8) { result = global::TMahJonGCmdRecord.EMJGCC_B_ICAN; } 
+			else if (num == 9) { result = global::TMahJonGCmdRecord.EMJGCC_G_ACTION; } 
+			else if (num == 10) { result = global::TMahJonGCmdRecord.EMJGCC_G_CHR; } 
+			else if (num == 11) { result = global::TMahJonGCmdRecord.EMJGCC_B_REQ_CHR_EXPOSED_NUM; } 
+			else if (num == 12) { result = global::TMahJonGCmdRecord.EMJGCC_G_NEXTTURN; } 
+			else if (num == 13) { result = global::TMahJonGCmdRecord.EMJGCC_B_DREAD; } 
+			else if (num == 14) { result = global::TMahJonGCmdRecord.EMJGCC_G_SWITCH_TO_MANAGED; } 
 			else { source.ThrowEnumException(typeof(global::TMahJonGCmdRecord), num); }
 			return result;
 		}
@@ -499,99 +499,99 @@ namespace SolnoVia
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if(value == global::TMahJongRoleState.EMJRS_NEW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_READY)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_ODDS)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_ASK_ACT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_ACTED)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAN)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 512, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1024, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2048, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4096, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4096, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8192, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8192, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 16384, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(16384, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANDWB)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 32768, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(32768, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_DOUBLE)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 65536, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(65536, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_WATER)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 131072, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(131072, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 262144, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(262144, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 524288, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(524288, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1048576, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1048576, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2097152, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2097152, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4194304, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4194304, dest);
 			}
 			else if(value == global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32((int) 8388608, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8388608, dest);
 			}
 			else
 			{
@@ -610,30 +610,30 @@ namespace SolnoVia
 			global::TMahJongRoleState result = default(global::TMahJongRoleState);
 			int num = source.ReadInt32();
 			// The branches start at 1 to match the Write, which never emits 0.
-			if (num == (int) 1) { result = global::TMahJongRoleState.EMJRS_NEW; } 
-			else if (num == (int) 2) { result = global::TMahJongRoleState.EMJRS_READY; } 
-			else if (num == (int) 4) { result = global::TMahJongRoleState.EMJRS_ODDS; } 
-			else if (num == (int) 8) { result = global::TMahJongRoleState.EMJRS_ASK_ACT; } 
-			else if (num == (int) 16) { result = global::TMahJongRoleState.EMJRS_ACTED; } 
-			else if (num == (int) 32) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT; } 
-			else if (num == (int) 64) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAN; } 
-			else if (num == (int) 128) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD; } 
-			else if (num == (int) 256) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND; } 
-			else if (num == (int) 512) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW; } 
-			else if (num == (int) 1024) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW; } 
-			else if (num == (int) 2048) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB; } 
-			else if (num == (int) 4096) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB; } 
-			else if (num == (int) 8192) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARB; } 
-			else if (num == (int) 16384) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANB; } 
-			else if (num == (int) 32768) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANDWB; } 
-			else if (num == (int) 65536) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_DOUBLE; } 
-			else if (num == (int) 131072) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_WATER; } 
-			else if (num == (int) 262144) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD_BLOCK; } 
-			else if (num == (int) 524288) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND_BLOCK; } 
-			else if (num == (int) 1048576) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW_BLOCK; } 
-			else if (num == (int) 2097152) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK; } 
-			else if (num == (int) 4194304) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK; } 
-			else if (num == (int) 8388608) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK; } 
+			if (num == 1) { result = global::TMahJongRoleState.EMJRS_NEW; } 
+			else if (num == 2) { result = global::TMahJongRoleState.EMJRS_READY; } 
+			else if (num == 4) { result = global::TMahJongRoleState.EMJRS_ODDS; } 
+			else if (num == 8) { result = global::TMahJongRoleState.EMJRS_ASK_ACT; } 
+			else if (num == 16) { result = global::TMahJongRoleState.EMJRS_ACTED; } 
+			else if (num == 32) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT; } 
+			else if (num == 64) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAN; } 
+			else if (num == 128) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD; } 
+			else if (num == 256) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND; } 
+			else if (num == 512) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW; } 
+			else if (num == 1024) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW; } 
+			else if (num == 2048) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB; } 
+			else if (num == 4096) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB; } 
+			else if (num == 8192) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARB; } 
+			else if (num == 16384) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANB; } 
+			else if (num == 32768) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANDWB; } 
+			else if (num == 65536) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_DOUBLE; } 
+			else if (num == 131072) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_WATER; } 
+			else if (num == 262144) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARD_BLOCK; } 
+			else if (num == 524288) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEAND_BLOCK; } 
+			else if (num == 1048576) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDW_BLOCK; } 
+			else if (num == 2097152) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANW_BLOCK; } 
+			else if (num == 4194304) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEARDWB_BLOCK; } 
+			else if (num == 8388608) { result = global::TMahJongRoleState.EMJRS_KONG_COUNT_CLEANWB_BLOCK; } 
 			else { source.ThrowEnumException(typeof(global::TMahJongRoleState), num); }
 			return result;
 		}

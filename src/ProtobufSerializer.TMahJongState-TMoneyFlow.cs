@@ -12,149 +12,149 @@ namespace SolnoVia {
       // Each branch compares the value for equality and stops at the first match. A value that is
       // not a named member, for example a cast integer, reaches the throw at the end.
       if(value == global::SolnoVia.TMahJongState.InitState)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       else {
         if(value == global::SolnoVia.TMahJongState.WaitPlayerReady)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         else {
           if(value == global::SolnoVia.TMahJongState.StateDealCard)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           else {
             if(value == global::SolnoVia.TMahJongState.StateDealerDiscardCard)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+              global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             else {
               if(value == global::SolnoVia.TMahJongState.StateDraw)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               else {
                 if(value == global::SolnoVia.TMahJongState.StateWaitPlayerDiscard)
-                  global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                  global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 else {
                   if(value == global::SolnoVia.TMahJongState.StateDoDiscardCard)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                   else {
                     if(value == global::SolnoVia.TMahJongState.StateDistbutePi)
-                      global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                      global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     else {
                       if(value == global::SolnoVia.TMahJongState.StateDoDistbutePi)
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                       else {
                         if(value == global::SolnoVia.TMahJongState.StateWaitDoDistbutePi)
-                          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                          global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         else {
                           if(value == global::SolnoVia.TMahJongState.StateProcessDraw)
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                            global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                           else {
                             if(value == global::SolnoVia.TMahJongState.StateWaitPlayerOP)
-                              global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                              global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                             else {
                               if(value == global::SolnoVia.TMahJongState.StateDoPlayerOP)
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                                global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                               else {
                                 if(value == global::SolnoVia.TMahJongState.StatePiHuo)
-                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                                  global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                                 else {
                                   if(value == global::SolnoVia.TMahJongState.StateDoPiHuo)
-                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                                   else {
                                     if(value == global::SolnoVia.TMahJongState.StateWaitDoPiHuo)
-                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+                                      global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                                     else {
                                       if(value == global::SolnoVia.TMahJongState.StateDealerOP)
-                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+                                        global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                                       else {
                                         if(value == global::SolnoVia.TMahJongState.StateWaitDealerOP)
-                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+                                          global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                                         else {
                                           if(value == global::SolnoVia.TMahJongState.StateDoDealerOP)
-                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+                                            global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                                           else {
                                             if(value == global::SolnoVia.TMahJongState.StateFanDraw)
-                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+                                              global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                                             else {
                                               if(value == global::SolnoVia.TMahJongState.StateFanDiscard)
-                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+                                                global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                                               else {
                                                 if(value == global::SolnoVia.TMahJongState.StateFanAngang)
-                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+                                                  global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                                                 else {
                                                   // Result and the states after it continue the same
                                                   // numbering. Inserting a new state in the middle
                                                   // would shift every later wire number and break the
                                                   // reader on the other side.
                                                   if(value == global::SolnoVia.TMahJongState.Result)
-                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+                                                    global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                                                   else {
                                                     if(value == global::SolnoVia.TMahJongState.SettleAccounts)
-                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+                                                      global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                                                     else {
                                                       if(value == global::SolnoVia.TMahJongState.PetAnimation)
-                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+                                                        global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                                                       else {
                                                         if(value == global::SolnoVia.TMahJongState.WaitStrPetAnimation)
-                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+                                                          global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                                                         else {
                                                           if(value == global::SolnoVia.TMahJongState.StateRecharge)
-                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+                                                            global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                                                           else {
                                                             if(value == global::SolnoVia.TMahJongState.StateStrRecharge)
-                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+                                                              global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                                                             else {
                                                               if(value == global::SolnoVia.TMahJongState.WaitOtherPlayerRecharge)
-                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+                                                                global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                                                               else {
                                                                 if(value == global::SolnoVia.TMahJongState.StateDoBankerOP)
-                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                                                                 else {
                                                                   if(value == global::SolnoVia.TMahJongState.StateFish)
-                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                                                                   else {
                                                                     if(value == global::SolnoVia.TMahJongState.StateLiangLie)
-                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                                                                     else {
                                                                       if(value == global::SolnoVia.TMahJongState.StateBaiFu)
-                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                                                                       else {
                                                                         if(value == global::SolnoVia.TMahJongState.WaitStrBaiFu)
-                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                                                                         else {
                                                                           if(value == global::SolnoVia.TMahJongState.StateFanBaiFu)
-                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                                                                           else {
                                                                             if(value == global::SolnoVia.TMahJongState.WaitStrGetGPS)
-                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                                                                             else {
                                                                               if(value == global::SolnoVia.TMahJongState.WaitCountDown)
-                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                                                                               else {
                                                                                 if(value == global::SolnoVia.TMahJongState.WaitGetBuCard)
-                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                                                                                 else {
                                                                                   if(value == global::SolnoVia.TMahJongState.WaitGetFanHuangShuFaCard)
-                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                                                                                   else {
                                                                                     if(value == global::SolnoVia.TMahJongState.StateFanHuangShuLiuChai)
-                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                                                                                     else {
                                                                                       if(value == global::SolnoVia.TMahJongState.WaitStrFanHuangShuLiuChai)
-                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                                                                                       else {
                                                                                         if(value == global::SolnoVia.TMahJongState.WaitExchangeCard)
-                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                                                                                         else {
                                                                                           if(value == global::SolnoVia.TMahJongState.DoExchangeCard)
-                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                                                                                           else {
                                                                                             if(value == global::SolnoVia.TMahJongState.DoExchangeCardSuccessAnimation)
-                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                                                                                             else {
                                                                                               if(value == global::SolnoVia.TMahJongState.StateJingDing)
-                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
+                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                                                                                               else {
                                                                                                 // StateCoconutFish is the highest state number, 45.
                                                                                                 // A new state needs a new number after it, plus a
                                                                                                 // matching branch in Read.
                                                                                                 if(value == global::SolnoVia.TMahJongState.StateCoconutFish)
-                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
+                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                                                                                                 else
                                                                                                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                                                                                               }
@@ -412,19 +412,19 @@ namespace SolnoVia {
       // Null here is an enum member with wire number 0, not a null reference. An enum parameter
       // cannot be null.
       if(value == global::SolnoVia.TMailType.Null)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       else {
         if(value == global::SolnoVia.TMailType.AllEffect)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         else {
           if(value == global::SolnoVia.TMailType.AllOffline)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           else {
             if(value == global::SolnoVia.TMailType.AllMoney)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+              global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             else {
               if(value == global::SolnoVia.TMailType.All)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
             }
@@ -470,21 +470,21 @@ namespace SolnoVia {
       // The header is written first, so WriteInt32 has a pending field to write into.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if(value == global::SolnoVia.TMissionState.NoGet)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       else {
         if(value == global::SolnoVia.TMissionState.Ing)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         else {
           if(value == global::SolnoVia.TMissionState.Finish)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           else {
             if(value == global::SolnoVia.TMissionState.Awards)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+              global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             else {
               // Read here is an enum member name that is mapped to wire number 4. It is not the
               // Read method that decodes the value.
               if(value == global::SolnoVia.TMissionState.Read)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
             }
@@ -535,174 +535,174 @@ namespace SolnoVia {
       // negative Int32 as a ten-byte varint, so -1 costs ten bytes on the wire, where 0 to 127
       // cost one byte each.
       if(value == global::SolnoVia.TMoneyFlow.NO_TYPE)
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
       else {
         // The transaction kinds from BUY_CREDIT onward start at 0. They run in groups of nine for
         // each currency, from BUY to BACK. Example: the HUAFEIQUAN group is 21 to 29.
         if(value == global::SolnoVia.TMoneyFlow.BUY_CREDIT)
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         else {
           if(value == global::SolnoVia.TMoneyFlow.SELL_CREDIT)
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           else {
             if(value == global::SolnoVia.TMoneyFlow.SCORE_SHARE)
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+              global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             else {
               if(value == global::SolnoVia.TMoneyFlow.ADD_COIN)
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               else {
                 if(value == global::SolnoVia.TMoneyFlow.CASH_COIN)
-                  global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                  global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 else {
                   if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                   else {
                     if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND)
-                      global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                      global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     else {
                       if(value == global::SolnoVia.TMoneyFlow.GAME_BE_BANKRUST)
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                       else {
                         if(value == global::SolnoVia.TMoneyFlow.TRASF_SCORE)
-                          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                          global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         else {
                           if(value == global::SolnoVia.TMoneyFlow.RECV_SCORE)
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                            global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                           else {
                             if(value == global::SolnoVia.TMoneyFlow.VER_MONEY)
-                              global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                              global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                             else {
                               if(value == global::SolnoVia.TMoneyFlow.BACK_SCORE)
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                                global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                               else {
                                 if(value == global::SolnoVia.TMoneyFlow.BUY_MAHJONG)
-                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                                  global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                                 else {
                                   if(value == global::SolnoVia.TMoneyFlow.GIVE_MAHJONG)
-                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                                   else {
                                     if(value == global::SolnoVia.TMoneyFlow.CASH_MAHJONG)
-                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                                      global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                                     else {
                                       if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_MAHJONG)
-                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+                                        global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                                       else {
                                         if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_MAHJONG)
-                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+                                          global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                                         else {
                                           if(value == global::SolnoVia.TMoneyFlow.TRASF_MAHJONG)
-                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+                                            global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                                           else {
                                             if(value == global::SolnoVia.TMoneyFlow.RECV_MAHJONG)
-                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+                                              global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                                             else {
                                               if(value == global::SolnoVia.TMoneyFlow.VER_MAHJONG)
-                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+                                                global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                                               else {
                                                 if(value == global::SolnoVia.TMoneyFlow.BACK_MAHJONG)
-                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+                                                  global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                                                 else {
                                                   if(value == global::SolnoVia.TMoneyFlow.BUY_HUAFEIQUAN)
-                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+                                                    global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                                                   else {
                                                     if(value == global::SolnoVia.TMoneyFlow.GIVE_HUAFEIQUAN)
-                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+                                                      global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                                                     else {
                                                       if(value == global::SolnoVia.TMoneyFlow.CASH_HUAFEIQUAN)
-                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+                                                        global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                                                       else {
                                                         if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_HUAFEIQUAN)
-                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+                                                          global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                                                         else {
                                                           if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_HUAFEIQUAN)
-                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+                                                            global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                                                           else {
                                                             if(value == global::SolnoVia.TMoneyFlow.TRASF_HUAFEIQUAN)
-                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+                                                              global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                                                             else {
                                                               if(value == global::SolnoVia.TMoneyFlow.RECV_HUAFEIQUAN)
-                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+                                                                global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                                                               else {
                                                                 if(value == global::SolnoVia.TMoneyFlow.VER_HUAFEIQUAN)
-                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                                                                 else {
                                                                   if(value == global::SolnoVia.TMoneyFlow.BACK_HUAFEIQUAN)
-                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                                                                   else {
                                                                     if(value == global::SolnoVia.TMoneyFlow.BUY_Doublerateticket)
-                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                                                                     else {
                                                                       if(value == global::SolnoVia.TMoneyFlow.GIVE_Doublerateticket)
-                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                                                                       else {
                                                                         if(value == global::SolnoVia.TMoneyFlow.CASH_Doublerateticket)
-                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                                                                         else {
                                                                           if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_Doublerateticket)
-                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                                                                           else {
                                                                             if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_Doublerateticket)
-                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                                                                             else {
                                                                               if(value == global::SolnoVia.TMoneyFlow.TRASF_Doublerateticket)
-                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                                                                               else {
                                                                                 if(value == global::SolnoVia.TMoneyFlow.RECV_Doublerateticket)
-                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                                                                                 else {
                                                                                   if(value == global::SolnoVia.TMoneyFlow.VER_Doublerateticket)
-                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                                                                                   else {
                                                                                     if(value == global::SolnoVia.TMoneyFlow.BACK_Doublerateticket)
-                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                                                                                     else {
                                                                                       // The give_rateticket group has no BACK member, so
                                                                                       // it stops at 45 with RECV.
                                                                                       if(value == global::SolnoVia.TMoneyFlow.BUY_give_rateticket)
-                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                                                                                       else {
                                                                                         if(value == global::SolnoVia.TMoneyFlow.GIVE_give_rateticket)
-                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                                                                                         else {
                                                                                           if(value == global::SolnoVia.TMoneyFlow.CASH_give_rateticket)
-                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                                                                                           else {
                                                                                             if(value == global::SolnoVia.TMoneyFlow.SYSTEM_ADD_give_rateticket)
-                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                                                                                             else {
                                                                                               if(value == global::SolnoVia.TMoneyFlow.GM_COMMAND_give_rateticket)
-                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                                                                                               else {
                                                                                                 if(value == global::SolnoVia.TMoneyFlow.TRASF_give_rateticket)
-                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
+                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                                                                                                 else {
                                                                                                   if(value == global::SolnoVia.TMoneyFlow.RECV_give_rateticket)
-                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
+                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                                                                                                   else {
                                                                                                     // The wire numbers jump from 45 to 256 here. Nothing
                                                                                                     // between 46 and 255 is written, so a reader mapping
                                                                                                     // this type has to treat that range as unknown and
                                                                                                     // not as a continuation of the list.
                                                                                                     if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_credit)
-                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
+                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(256, dest);
                                                                                                     else {
                                                                                                       if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_credit)
-                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
+                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(257, dest);
                                                                                                       else {
                                                                                                         if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_credit)
-                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
+                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(258, dest);
                                                                                                         else {
                                                                                                           if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_credit)
-                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
+                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(259, dest);
                                                                                                           else {
                                                                                                             if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_credit)
-                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
+                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(260, dest);
                                                                                                             else {
                                                                                                               if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_credit)
-                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
+                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(261, dest);
                                                                                                               else {
                                                                                                                 if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_credit)
-                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
+                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(262, dest);
                                                                                                                 else {
                                                                                                                   // From 256 on, the codes form groups of seven for
                                                                                                                   // each currency: COMMISION_UP, COMMISION_DOWN,
@@ -710,87 +710,87 @@ namespace SolnoVia {
                                                                                                                   // PROMOTION_DOWN_BACK and WASH_CODE. Example: the
                                                                                                                   // rateticket group is 263 to 269.
                                                                                                                   if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_rateticket)
-                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
+                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(263, dest);
                                                                                                                   else {
                                                                                                                     if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_rateticket)
-                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
+                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(264, dest);
                                                                                                                     else {
                                                                                                                       if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_rateticket)
-                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
+                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(265, dest);
                                                                                                                       else {
                                                                                                                         if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_rateticket)
-                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
+                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(266, dest);
                                                                                                                         else {
                                                                                                                           if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_rateticket)
-                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
+                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(267, dest);
                                                                                                                           else {
                                                                                                                             if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_rateticket)
-                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
+                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                                                                                                                             else {
                                                                                                                               if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_rateticket)
-                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)269, dest);
+                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(269, dest);
                                                                                                                               else {
                                                                                                                                 if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_give_credit)
-                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)270, dest);
+                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(270, dest);
                                                                                                                                 else {
                                                                                                                                   if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_give_credit)
-                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)271, dest);
+                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(271, dest);
                                                                                                                                   else {
                                                                                                                                     if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_give_credit)
-                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)272, dest);
+                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(272, dest);
                                                                                                                                     else {
                                                                                                                                       if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_give_credit)
-                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)273, dest);
+                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(273, dest);
                                                                                                                                       else {
                                                                                                                                         if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_give_credit)
-                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)274, dest);
+                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(274, dest);
                                                                                                                                         else {
                                                                                                                                           if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_give_credit)
-                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)275, dest);
+                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(275, dest);
                                                                                                                                           else {
                                                                                                                                             if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_give_credit)
-                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)276, dest);
+                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(276, dest);
                                                                                                                                             else {
                                                                                                                                               if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_scorebox)
-                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)277, dest);
+                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(277, dest);
                                                                                                                                               else {
                                                                                                                                                 if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_scorebox)
-                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)278, dest);
+                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(278, dest);
                                                                                                                                                 else {
                                                                                                                                                   if(value == global::SolnoVia.TMoneyFlow.PROMOTION_UP_scorebox)
-                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)279, dest);
+                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(279, dest);
                                                                                                                                                   else {
                                                                                                                                                     if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_scorebox)
-                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)280, dest);
+                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(280, dest);
                                                                                                                                                     else {
                                                                                                                                                       if(value == global::SolnoVia.TMoneyFlow.RECHARGE_UP_scorebox)
-                                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32((int)281, dest);
+                                                                                                                                                        global::ProtoBuf.ProtoWriter.WriteInt32(281, dest);
                                                                                                                                                       else {
                                                                                                                                                         if(value == global::SolnoVia.TMoneyFlow.PROMOTION_DOWN_BACK_scorebox)
-                                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32((int)282, dest);
+                                                                                                                                                          global::ProtoBuf.ProtoWriter.WriteInt32(282, dest);
                                                                                                                                                         else {
                                                                                                                                                           if(value == global::SolnoVia.TMoneyFlow.WASH_CODE_scorebox)
-                                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32((int)283, dest);
+                                                                                                                                                            global::ProtoBuf.ProtoWriter.WriteInt32(283, dest);
                                                                                                                                                           else {
                                                                                                                                                             // After the four seven-member groups, which end at
                                                                                                                                                             // 283, the numbers go on one by one up to 288.
                                                                                                                                                             if(value == global::SolnoVia.TMoneyFlow.PET_LEVEL_UP)
-                                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32((int)284, dest);
+                                                                                                                                                              global::ProtoBuf.ProtoWriter.WriteInt32(284, dest);
                                                                                                                                                             else {
                                                                                                                                                               if(value == global::SolnoVia.TMoneyFlow.LAYER_BONUS)
-                                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32((int)285, dest);
+                                                                                                                                                                global::ProtoBuf.ProtoWriter.WriteInt32(285, dest);
                                                                                                                                                               else {
                                                                                                                                                                 if(value == global::SolnoVia.TMoneyFlow.SUPERLMARRUZJINBISRECHARGE)
-                                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32((int)286, dest);
+                                                                                                                                                                  global::ProtoBuf.ProtoWriter.WriteInt32(286, dest);
                                                                                                                                                                 else {
                                                                                                                                                                   if(value == global::SolnoVia.TMoneyFlow.COMMISION_UP_Excreditjinbi)
-                                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32((int)287, dest);
+                                                                                                                                                                    global::ProtoBuf.ProtoWriter.WriteInt32(287, dest);
                                                                                                                                                                   else {
                                                                                                                                                                     // COMMISION_DOWN_Excreditjinbi is the highest code
                                                                                                                                                                     // at 288. New kinds must get a number the reader
                                                                                                                                                                     // also maps.
                                                                                                                                                                     if(value == global::SolnoVia.TMoneyFlow.COMMISION_DOWN_Excreditjinbi)
-                                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32((int)288, dest);
+                                                                                                                                                                      global::ProtoBuf.ProtoWriter.WriteInt32(288, dest);
                                                                                                                                                                     else
                                                                                                                                                                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                                                                                                                                                                   }

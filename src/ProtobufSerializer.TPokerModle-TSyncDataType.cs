@@ -19,57 +19,57 @@ namespace SolnoVia
             {
                 // Each branch writes the same integer it just compared against, so the wire number
                 // always equals the enum's underlying value.
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TPokerModle)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TPokerModle)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TPokerModle)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TPokerModle)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TPokerModle)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TPokerModle)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TPokerModle)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             if((value == (TPokerModle)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             if((value == (TPokerModle)9))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 return;
             }
             if((value == (TPokerModle)10))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 return;
             }
             // This is reached only when no branch matched. Nothing follows the header for this
@@ -162,44 +162,44 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TPokerRoleState)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TPokerRoleState)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TPokerRoleState)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TPokerRoleState)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             if((value == (TPokerRoleState)16))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 return;
             }
             if((value == (TPokerRoleState)32))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 return;
             }
             if((value == (TPokerRoleState)64))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 return;
             }
             // 128 is the first accepted value that needs two varint bytes, 0x80 0x01. Every
             // smaller member fits in one byte.
             if((value == (TPokerRoleState)128))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(128)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(128, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -268,68 +268,68 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRMBFlow)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TRMBFlow)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRMBFlow)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRMBFlow)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TRMBFlow)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRMBFlow)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TRMBFlow)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TRMBFlow)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             if((value == (TRMBFlow)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             // From 256 on, the varint takes two bytes; 256 goes out as 0x80 0x02.
             if((value == (TRMBFlow)256))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(256)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                 return;
             }
             if((value == (TRMBFlow)257))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(257)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                 return;
             }
             if((value == (TRMBFlow)258))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(258)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                 return;
             }
             if((value == (TRMBFlow)259))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(259)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(259, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -421,47 +421,47 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRobotLuaEvent)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             if((value == (TRobotLuaEvent)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -533,72 +533,72 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRunFastCT)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TRunFastCT)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRunFastCT)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRunFastCT)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TRunFastCT)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRunFastCT)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TRunFastCT)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TRunFastCT)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             if((value == (TRunFastCT)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             if((value == (TRunFastCT)9))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 return;
             }
             if((value == (TRunFastCT)10))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 return;
             }
             if((value == (TRunFastCT)11))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 return;
             }
             if((value == (TRunFastCT)12))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 return;
             }
             if((value == (TRunFastCT)13))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -695,57 +695,57 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRunFastPlayerState)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)16))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)32))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)64))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)128))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(128)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(128, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)256))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(256)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)512))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(512)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(512, writer);
                 return;
             }
             if((value == (TRunFastPlayerState)1024))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1024)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1024, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -829,22 +829,22 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRunFastPlayerWik)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRunFastPlayerWik)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRunFastPlayerWik)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRunFastPlayerWik)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -893,42 +893,42 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TRunFastState)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TRunFastState)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TRunFastState)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TRunFastState)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TRunFastState)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TRunFastState)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TRunFastState)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TRunFastState)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -993,12 +993,12 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TSex)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TSex)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -1033,17 +1033,17 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TShopLabelType)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TShopLabelType)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TShopLabelType)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -1085,17 +1085,17 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TShowDownState)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TShowDownState)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TShowDownState)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -1141,92 +1141,92 @@ namespace SolnoVia
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if((value == (TSyncDataType)0))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
             if((value == (TSyncDataType)1))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
             if((value == (TSyncDataType)2))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
             if((value == (TSyncDataType)3))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
             if((value == (TSyncDataType)4))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
             if((value == (TSyncDataType)5))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
             if((value == (TSyncDataType)6))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
             if((value == (TSyncDataType)7))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
             if((value == (TSyncDataType)8))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
             if((value == (TSyncDataType)9))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 return;
             }
             if((value == (TSyncDataType)10))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 return;
             }
             if((value == (TSyncDataType)11))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 return;
             }
             if((value == (TSyncDataType)12))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 return;
             }
             if((value == (TSyncDataType)13))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 return;
             }
             if((value == (TSyncDataType)14))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 return;
             }
             if((value == (TSyncDataType)15))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 return;
             }
             if((value == (TSyncDataType)16))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 return;
             }
             if((value == (TSyncDataType)17))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 return;
             }
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
