@@ -6,14 +6,14 @@ namespace SolnoVia
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
 
 /// <summary>
-/// Reads one MsgItemParam from the stream until the end of the current message. If fieldheader is
+/// Reads one MsgItemParam from the stream until the end of the current message. If item is
 /// not null, the fields that are read are merged into that instance. If it is null, an instance is
 /// created the first time one is needed. Field 1 holds the attribute kind and field 2 holds the
 /// 64-bit value. Any other field number is kept as extension data.
 /// </summary>
-private static MsgItemParam Read(MsgItemParam fieldheader, global::ProtoBuf.ProtoReader source){
+private static MsgItemParam Read(MsgItemParam item, global::ProtoBuf.ProtoReader source){
 ATTRIB_TYPE.TAttribType _type = default(ATTRIB_TYPE.TAttribType);
-int _value;
+int code;
 int num;
 // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. A field
 // number is always positive, so the test is "> 0".
@@ -24,14 +24,14 @@ while ((num = source.ReadFieldHeader())>0){
     // The instance is created lazily and registered through NoteObject before any of its data is
     // read, so reference tracking in the reader points at the object being filled. The same guard
     // appears in every branch because any field may be the first one in the stream.
-    if(fieldheader == null)ProtoBuf.ProtoReader.NoteObject(fieldheader = new MsgItemParam(), source);
+    if(item == null)ProtoBuf.ProtoReader.NoteObject(item = new MsgItemParam(), source);
     // The kind arrives as an int32 varint. A negative code such as -1 is sent as a ten-byte varint
     // and still decodes to -1 here.
-    _value = source.ReadInt32();
+    code = source.ReadInt32();
     // Each code is translated by its own explicit case, not by a cast. Only the codes listed below
     // are accepted, and a gap in the numbering is rejected in the same way as any other unknown
     // value.
-    switch(_value){
+    switch(code){
      // -1 and 0 lie outside the 2001xxx block and are matched on their own.
      case -1 :
       _type = ATTRIB_TYPE.TAttribType.TAttribType_Item_Start; break;
@@ -1137,39 +1137,38 @@ while ((num = source.ReadFieldHeader())>0){
      // Any code not listed above, including every code past 2001554, raises an exception through
      // ThrowEnumException. The read stops there, and the kind is never stored on the instance.
      default:
-      source.ThrowEnumException(typeof(ATTRIB_TYPE.TAttribType), _value); break;
+      source.ThrowEnumException(typeof(ATTRIB_TYPE.TAttribType), code); break;
     }
-    _type = _type;
     // If field 1 appears more than once, each occurrence overwrites the last, so the final one
     // wins.
-    fieldheader.type = _type;
+    item.type = _type;
     }
     continue;
   // Field 2 is the optional signed value.
   case 2:
     {
-    if(fieldheader == null)ProtoBuf.ProtoReader.NoteObject(fieldheader = new MsgItemParam(), source);
+    if(item == null)ProtoBuf.ProtoReader.NoteObject(item = new MsgItemParam(), source);
     // The hint makes a plain varint decode as zigzag-encoded. A wire varint of 1 reads as -1, 2
     // reads as 1, and 3 reads as -2. The sender must encode this field the same way, or the signs
     // and magnitudes come out wrong.
     source.Hint(ProtoBuf.WireType.SignedVariant);
-    fieldheader.value = source.ReadInt64();
+    item.value = source.ReadInt64();
     // The flag records that the value was present on the wire. This separates an explicit 0 from a
     // missing field, because value alone would read 0 in both cases.
-    fieldheader.valueSpecified = true;
+    item.valueSpecified = true;
     }
     continue;
   }
 // Field numbers other than 1 and 2 come here. The instance must exist before AppendExtensionData
 // is called, because that call stores the raw field on this object. Storing it lets the unknown
 // field survive a later re-serialization instead of being dropped.
-if(fieldheader == null) ProtoBuf.ProtoReader.NoteObject(fieldheader=new MsgItemParam(),source);
-source.AppendExtensionData(fieldheader);
+if(item == null) ProtoBuf.ProtoReader.NoteObject(item=new MsgItemParam(),source);
+source.AppendExtensionData(item);
 }
-  // An empty message reaches this point with fieldheader still null when the caller passed null.
+  // An empty message reaches this point with item still null when the caller passed null.
   // Creating the instance here means the caller always receives a non-null result.
-  if(fieldheader == null) ProtoBuf.ProtoReader.NoteObject(fieldheader=new MsgItemParam(),source);
-return fieldheader;
+  if(item == null) ProtoBuf.ProtoReader.NoteObject(item=new MsgItemParam(),source);
+return item;
 }
 }
 }

@@ -8,8 +8,8 @@ namespace SolnoVia {
         /// the value, written only when valueSpecified is set; extension data follows.
         /// </summary>
         private static void Write(global::MsgItemParam item, ProtoWriter writer) {
-            if ((((object)(item)).GetType() != typeof(global::MsgItemParam))) {
-                ThrowUnexpectedSubtype(typeof(global::MsgItemParam), ((object)(item)).GetType());
+            if (item.GetType() != typeof(global::MsgItemParam)) {
+                ThrowUnexpectedSubtype(typeof(global::MsgItemParam), item.GetType());
             }
             global::ATTRIB_TYPE.TAttribType type = item.type;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -31,15 +31,13 @@ namespace SolnoVia {
             } else {
                 // The header for field 1 is already written when this throws, so the writer holds
                 // a partial field.
-                ProtoWriter.ThrowEnumException(writer, ((object)(type)));
+                ProtoWriter.ThrowEnumException(writer, type);
             }
             if (item.valueSpecified)
             {
-                long value;
-                value = item.value;
                 // SignedVariant zigzag-encodes the value, so small negatives stay short.
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
-                ProtoWriter.WriteInt64(value, writer);
+                ProtoWriter.WriteInt64(item.value, writer);
             }
             ProtoWriter.AppendExtensionData(item, writer);
         }

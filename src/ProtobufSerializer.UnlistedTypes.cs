@@ -7,8 +7,8 @@ namespace SolnoVia {
         /// Serializes a message whose fields the model does not list: only its extension data.
         /// </summary>
         private static void Write<T>(T message, ProtoWriter writer) where T : Extensible {
-            if ((((object)(message)).GetType() != typeof(T))) {
-                ThrowUnexpectedSubtype(typeof(T), ((object)(message)).GetType());
+            if (message.GetType() != typeof(T)) {
+                ThrowUnexpectedSubtype(typeof(T), message.GetType());
             }
             ProtoWriter.AppendExtensionData(message, writer);
         }
