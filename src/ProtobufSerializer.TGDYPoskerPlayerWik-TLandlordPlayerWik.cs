@@ -14,15 +14,15 @@ namespace SolnoVia {
         // against the exact allowed numbers.
         int wireValue = source.ReadInt32();
         switch (wireValue) {
-            case 1: result = (TGDYPoskerPlayerWik)1;
+            case 1: result = TGDYPoskerPlayerWik.PPW_WIN_AUTO;
             break;
-            case 2: result = (TGDYPoskerPlayerWik)2;
+            case 2: result = TGDYPoskerPlayerWik.PPW_WIN_JISHOU;
             break;
-            case 4: result = (TGDYPoskerPlayerWik)4;
+            case 4: result = TGDYPoskerPlayerWik.PPW_WIN_SPRING;
             break;
-            case 8: result = (TGDYPoskerPlayerWik)8;
+            case 8: result = TGDYPoskerPlayerWik.PPW_WIN_RESPRING;
             break;
-            case 16: result = (TGDYPoskerPlayerWik)16;
+            case 16: result = TGDYPoskerPlayerWik.PPW_WIN_CONTINUE;
             break;
             // ThrowEnumException throws, so an unknown number never reaches the return. The caller
             // gets an exception, not a zero or partial value.

@@ -20,319 +20,319 @@ namespace SolnoVia
 			// a ten-byte varint, not a single byte.
 			if (num == -1)
 			{
-				result = (TMoneyFlow)(-1);
+				result = TMoneyFlow.NO_TYPE;
 			}
 			else if (num == 0)
 			{
-				result = (TMoneyFlow)0;
+				result = TMoneyFlow.BUY_CREDIT;
 			}
 			else if (num == 1)
 			{
-				result = (TMoneyFlow)1;
+				result = TMoneyFlow.SELL_CREDIT;
 			}
 			else if (num == 2)
 			{
-				result = (TMoneyFlow)2;
+				result = TMoneyFlow.SCORE_SHARE;
 			}
 			else if (num == 3)
 			{
-				result = (TMoneyFlow)3;
+				result = TMoneyFlow.ADD_COIN;
 			}
 			else if (num == 4)
 			{
-				result = (TMoneyFlow)4;
+				result = TMoneyFlow.CASH_COIN;
 			}
 			else if (num == 5)
 			{
-				result = (TMoneyFlow)5;
+				result = TMoneyFlow.SYSTEM_ADD;
 			}
 			else if (num == 6)
 			{
-				result = (TMoneyFlow)6;
+				result = TMoneyFlow.GM_COMMAND;
 			}
 			else if (num == 7)
 			{
-				result = (TMoneyFlow)7;
+				result = TMoneyFlow.GAME_BE_BANKRUST;
 			}
 			else if (num == 8)
 			{
-				result = (TMoneyFlow)8;
+				result = TMoneyFlow.TRASF_SCORE;
 			}
 			else if (num == 9)
 			{
-				result = (TMoneyFlow)9;
+				result = TMoneyFlow.RECV_SCORE;
 			}
 			else if (num == 10)
 			{
-				result = (TMoneyFlow)10;
+				result = TMoneyFlow.VER_MONEY;
 			}
 			else if (num == 11)
 			{
-				result = (TMoneyFlow)11;
+				result = TMoneyFlow.BACK_SCORE;
 			}
 			else if (num == 12)
 			{
-				result = (TMoneyFlow)12;
+				result = TMoneyFlow.BUY_MAHJONG;
 			}
 			else if (num == 13)
 			{
-				result = (TMoneyFlow)13;
+				result = TMoneyFlow.GIVE_MAHJONG;
 			}
 			else if (num == 14)
 			{
-				result = (TMoneyFlow)14;
+				result = TMoneyFlow.CASH_MAHJONG;
 			}
 			else if (num == 15)
 			{
-				result = (TMoneyFlow)15;
+				result = TMoneyFlow.SYSTEM_ADD_MAHJONG;
 			}
 			else if (num == 16)
 			{
-				result = (TMoneyFlow)16;
+				result = TMoneyFlow.GM_COMMAND_MAHJONG;
 			}
 			else if (num == 17)
 			{
-				result = (TMoneyFlow)17;
+				result = TMoneyFlow.TRASF_MAHJONG;
 			}
 			else if (num == 18)
 			{
-				result = (TMoneyFlow)18;
+				result = TMoneyFlow.RECV_MAHJONG;
 			}
 			else if (num == 19)
 			{
-				result = (TMoneyFlow)19;
+				result = TMoneyFlow.VER_MAHJONG;
 			}
 			else if (num == 20)
 			{
-				result = (TMoneyFlow)20;
+				result = TMoneyFlow.BACK_MAHJONG;
 			}
 			else if (num == 21)
 			{
-				result = (TMoneyFlow)21;
+				result = TMoneyFlow.BUY_HUAFEIQUAN;
 			}
 			else if (num == 22)
 			{
-				result = (TMoneyFlow)22;
+				result = TMoneyFlow.GIVE_HUAFEIQUAN;
 			}
 			else if (num == 23)
 			{
-				result = (TMoneyFlow)23;
+				result = TMoneyFlow.CASH_HUAFEIQUAN;
 			}
 			else if (num == 24)
 			{
-				result = (TMoneyFlow)24;
+				result = TMoneyFlow.SYSTEM_ADD_HUAFEIQUAN;
 			}
 			else if (num == 25)
 			{
-				result = (TMoneyFlow)25;
+				result = TMoneyFlow.GM_COMMAND_HUAFEIQUAN;
 			}
 			else if (num == 26)
 			{
-				result = (TMoneyFlow)26;
+				result = TMoneyFlow.TRASF_HUAFEIQUAN;
 			}
 			else if (num == 27)
 			{
-				result = (TMoneyFlow)27;
+				result = TMoneyFlow.RECV_HUAFEIQUAN;
 			}
 			else if (num == 28)
 			{
-				result = (TMoneyFlow)28;
+				result = TMoneyFlow.VER_HUAFEIQUAN;
 			}
 			else if (num == 29)
 			{
-				result = (TMoneyFlow)29;
+				result = TMoneyFlow.BACK_HUAFEIQUAN;
 			}
 			else if (num == 30)
 			{
-				result = (TMoneyFlow)30;
+				result = TMoneyFlow.BUY_Doublerateticket;
 			}
 			else if (num == 31)
 			{
-				result = (TMoneyFlow)31;
+				result = TMoneyFlow.GIVE_Doublerateticket;
 			}
 			else if (num == 32)
 			{
-				result = (TMoneyFlow)32;
+				result = TMoneyFlow.CASH_Doublerateticket;
 			}
 			else if (num == 33)
 			{
-				result = (TMoneyFlow)33;
+				result = TMoneyFlow.SYSTEM_ADD_Doublerateticket;
 			}
 			else if (num == 34)
 			{
-				result = (TMoneyFlow)34;
+				result = TMoneyFlow.GM_COMMAND_Doublerateticket;
 			}
 			else if (num == 35)
 			{
-				result = (TMoneyFlow)35;
+				result = TMoneyFlow.TRASF_Doublerateticket;
 			}
 			else if (num == 36)
 			{
-				result = (TMoneyFlow)36;
+				result = TMoneyFlow.RECV_Doublerateticket;
 			}
 			else if (num == 37)
 			{
-				result = (TMoneyFlow)37;
+				result = TMoneyFlow.VER_Doublerateticket;
 			}
 			else if (num == 38)
 			{
-				result = (TMoneyFlow)38;
+				result = TMoneyFlow.BACK_Doublerateticket;
 			}
 			else if (num == 39)
 			{
-				result = (TMoneyFlow)39;
+				result = TMoneyFlow.BUY_give_rateticket;
 			}
 			else if (num == 40)
 			{
-				result = (TMoneyFlow)40;
+				result = TMoneyFlow.GIVE_give_rateticket;
 			}
 			else if (num == 41)
 			{
-				result = (TMoneyFlow)41;
+				result = TMoneyFlow.CASH_give_rateticket;
 			}
 			else if (num == 42)
 			{
-				result = (TMoneyFlow)42;
+				result = TMoneyFlow.SYSTEM_ADD_give_rateticket;
 			}
 			else if (num == 43)
 			{
-				result = (TMoneyFlow)43;
+				result = TMoneyFlow.GM_COMMAND_give_rateticket;
 			}
 			else if (num == 44)
 			{
-				result = (TMoneyFlow)44;
+				result = TMoneyFlow.TRASF_give_rateticket;
 			}
 			else if (num == 45)
 			{
-				result = (TMoneyFlow)45;
+				result = TMoneyFlow.RECV_give_rateticket;
 			}
 			else if (num == 256)
 			{
-				result = (TMoneyFlow)256;
+				result = TMoneyFlow.COMMISION_UP_credit;
 			}
 			else if (num == 257)
 			{
-				result = (TMoneyFlow)257;
+				result = TMoneyFlow.COMMISION_DOWN_credit;
 			}
 			else if (num == 258)
 			{
-				result = (TMoneyFlow)258;
+				result = TMoneyFlow.PROMOTION_UP_credit;
 			}
 			else if (num == 259)
 			{
-				result = (TMoneyFlow)259;
+				result = TMoneyFlow.PROMOTION_DOWN_credit;
 			}
 			else if (num == 260)
 			{
-				result = (TMoneyFlow)260;
+				result = TMoneyFlow.RECHARGE_UP_credit;
 			}
 			else if (num == 261)
 			{
-				result = (TMoneyFlow)261;
+				result = TMoneyFlow.PROMOTION_DOWN_BACK_credit;
 			}
 			else if (num == 262)
 			{
-				result = (TMoneyFlow)262;
+				result = TMoneyFlow.WASH_CODE_credit;
 			}
 			else if (num == 263)
 			{
-				result = (TMoneyFlow)263;
+				result = TMoneyFlow.COMMISION_UP_rateticket;
 			}
 			else if (num == 264)
 			{
-				result = (TMoneyFlow)264;
+				result = TMoneyFlow.COMMISION_DOWN_rateticket;
 			}
 			else if (num == 265)
 			{
-				result = (TMoneyFlow)265;
+				result = TMoneyFlow.PROMOTION_UP_rateticket;
 			}
 			else if (num == 266)
 			{
-				result = (TMoneyFlow)266;
+				result = TMoneyFlow.PROMOTION_DOWN_rateticket;
 			}
 			else if (num == 267)
 			{
-				result = (TMoneyFlow)267;
+				result = TMoneyFlow.RECHARGE_UP_rateticket;
 			}
 			else if (num == 268)
 			{
-				result = (TMoneyFlow)268;
+				result = TMoneyFlow.PROMOTION_DOWN_BACK_rateticket;
 			}
 			else if (num == 269)
 			{
-				result = (TMoneyFlow)269;
+				result = TMoneyFlow.WASH_CODE_rateticket;
 			}
 			else if (num == 270)
 			{
-				result = (TMoneyFlow)270;
+				result = TMoneyFlow.COMMISION_UP_give_credit;
 			}
 			else if (num == 271)
 			{
-				result = (TMoneyFlow)271;
+				result = TMoneyFlow.COMMISION_DOWN_give_credit;
 			}
 			else if (num == 272)
 			{
-				result = (TMoneyFlow)272;
+				result = TMoneyFlow.PROMOTION_UP_give_credit;
 			}
 			else if (num == 273)
 			{
-				result = (TMoneyFlow)273;
+				result = TMoneyFlow.PROMOTION_DOWN_give_credit;
 			}
 			else if (num == 274)
 			{
-				result = (TMoneyFlow)274;
+				result = TMoneyFlow.RECHARGE_UP_give_credit;
 			}
 			else if (num == 275)
 			{
-				result = (TMoneyFlow)275;
+				result = TMoneyFlow.PROMOTION_DOWN_BACK_give_credit;
 			}
 			else if (num == 276)
 			{
-				result = (TMoneyFlow)276;
+				result = TMoneyFlow.WASH_CODE_give_credit;
 			}
 			else if (num == 277)
 			{
-				result = (TMoneyFlow)277;
+				result = TMoneyFlow.COMMISION_UP_scorebox;
 			}
 			else if (num == 278)
 			{
-				result = (TMoneyFlow)278;
+				result = TMoneyFlow.COMMISION_DOWN_scorebox;
 			}
 			else if (num == 279)
 			{
-				result = (TMoneyFlow)279;
+				result = TMoneyFlow.PROMOTION_UP_scorebox;
 			}
 			else if (num == 280)
 			{
-				result = (TMoneyFlow)280;
+				result = TMoneyFlow.PROMOTION_DOWN_scorebox;
 			}
 			else if (num == 281)
 			{
-				result = (TMoneyFlow)281;
+				result = TMoneyFlow.RECHARGE_UP_scorebox;
 			}
 			else if (num == 282)
 			{
-				result = (TMoneyFlow)282;
+				result = TMoneyFlow.PROMOTION_DOWN_BACK_scorebox;
 			}
 			else if (num == 283)
 			{
-				result = (TMoneyFlow)283;
+				result = TMoneyFlow.WASH_CODE_scorebox;
 			}
 			else if (num == 284)
 			{
-				result = (TMoneyFlow)284;
+				result = TMoneyFlow.PET_LEVEL_UP;
 			}
 			else if (num == 285)
 			{
-				result = (TMoneyFlow)285;
+				result = TMoneyFlow.LAYER_BONUS;
 			}
 			else if (num == 286)
 			{
-				result = (TMoneyFlow)286;
+				result = TMoneyFlow.SUPERLMARRUZJINBISRECHARGE;
 			}
 			else if (num == 287)
 			{
-				result = (TMoneyFlow)287;
+				result = TMoneyFlow.COMMISION_UP_Excreditjinbi;
 			}
 			else
 			{
@@ -346,7 +346,7 @@ namespace SolnoVia
 					// case the caller gets the default value, which is 0.
 					return result;
 				}
-				result = (TMoneyFlow)288;
+				result = TMoneyFlow.COMMISION_DOWN_Excreditjinbi;
 			}
 			return result;
 		}

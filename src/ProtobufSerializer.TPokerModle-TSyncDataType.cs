@@ -1139,92 +1139,92 @@ namespace SolnoVia
             // As in the other writers, the header precedes the value check, so an unknown value
             // fails after field 1's header is already in the writer.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if((value == (TSyncDataType)0))
+            if((value == TSyncDataType.E_CT_ROOM_START))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 return;
             }
-            if((value == (TSyncDataType)1))
+            if((value == TSyncDataType.E_CT_PAOXIAO_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
-            if((value == (TSyncDataType)2))
+            if((value == TSyncDataType.E_CT_MMPK_POINT_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
-            if((value == (TSyncDataType)3))
+            if((value == TSyncDataType.E_CT_PDK_SPRING_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
-            if((value == (TSyncDataType)4))
+            if((value == TSyncDataType.E_CT_PDK_BOMB_POINT_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
-            if((value == (TSyncDataType)5))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_STATE))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
-            if((value == (TSyncDataType)6))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_USER_STATE))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
-            if((value == (TSyncDataType)7))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_ROUND_START))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
-            if((value == (TSyncDataType)8))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_ROUND_OVER))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
-            if((value == (TSyncDataType)9))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_STATE_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 return;
             }
-            if((value == (TSyncDataType)10))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_USER_STATE_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 return;
             }
-            if((value == (TSyncDataType)11))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_ROUND_START_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 return;
             }
-            if((value == (TSyncDataType)12))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_ALLIN_POINT_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 return;
             }
-            if((value == (TSyncDataType)13))
+            if((value == TSyncDataType.E_CT_TEXAS_POKER_ROUND_OVER_NOTIFY))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 return;
             }
-            if((value == (TSyncDataType)14))
+            if((value == TSyncDataType.E_CT_NODE_TYPE_BEGIN))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 return;
             }
-            if((value == (TSyncDataType)15))
+            if((value == TSyncDataType.E_CT_NODE_TYPE_NORMAL))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 return;
             }
-            if((value == (TSyncDataType)16))
+            if((value == TSyncDataType.E_CT_NODE_TYPE_RESULT))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 return;
             }
-            if((value == (TSyncDataType)17))
+            if((value == TSyncDataType.E_CT_NODE_TYPE_END))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 return;
