@@ -1,6 +1,3 @@
-using ProtoBuf.Meta;
-using ProtoBuf;
-
 namespace SolnoVia
 {
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {

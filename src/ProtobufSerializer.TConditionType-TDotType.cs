@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
 namespace SolnoVia

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
 using ProtoBuf.Meta;
 using ProtoBuf;
 namespace SolnoVia

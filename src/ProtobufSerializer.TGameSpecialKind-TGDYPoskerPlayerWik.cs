@@ -1,5 +1,4 @@
 using ProtoBuf;
-using ProtoBuf.Meta;
 namespace SolnoVia
 {
 	public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel

@@ -1,12 +1,5 @@
 namespace SolnoVia
 {
-	using global::System;
-	using global::ProtoBuf;
-	using global::ProtoBuf.Meta;
-	using global::System.Text;
-	using global::System.Collections;
-	using global::System.Collections.Generic;
-	
 	public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
